@@ -1909,5 +1909,1008 @@ namespace Valsara
                 }
             }
         }
+
+        private static string[,] MakeLanguages()
+        {
+            var l = new string[1, 185];
+            l[0, 10] = "Gas";
+            l[0, 11] = "Petrol";
+            l[0, 22] = "Engine power";
+            l[0, 23] = "Cylinders";
+            l[0, 30] = "Start";
+            l[0, 31] = "Stop";
+            l[0, 42] = "Too lean";
+            l[0, 43] = "Too rich";
+            l[0, 44] = "No petrol signal";
+            l[0, 45] = "RPM too low";
+            l[0, 46] = "Timeout";
+            l[0, 47] = "Choose the cylinders";
+            l[0, 48] = "Choose the engine power";
+            l[0, 49] = "Engine not warm";
+            l[0, 51] = "Measuring";
+            l[0, 54] = "Cylinders in the ECU:";
+            l[0, 55] = "Low gas pressure";
+            l[0, 82] = "Data loaded";
+            l[0, 92] = "Full Group";
+            l[0, 95] = "Off";
+            l[0, 127] = "Update done";
+            l[0, 128] = "Verify failed";
+            l[0, 129] = "Wrong firmware for this unit";
+            l[0, 130] = "Firmware file corrupted";
+            l[0, 131] = "Uploading";
+            l[0, 136] = "OBD not connected";
+            l[0, 137] = "OBD connected";
+            l[0, 138] = "No trouble codes";
+            l[0, 142] = "Rev the engine, then press Next";
+            l[0, 143] = "Tuning";
+            l[0, 167] = "On";
+            l[0, 173] = "Reducer Type  (Pressure)";
+            l[0, 174] = "Calculate";
+            l[0, 175] = "Nozzle diameter: ";
+            l[0, 177] = "Not possible with the engine running";
+            l[0, 183] = "Lambda sensor";
+            l[0, 184] = "Level sensor";
+            return l;
+        }
+
+        /// <summary>
+        /// Sends cmd[1] + 2 bytes of cmd framed as RX_ISR reads them: sync 0x55, command, length,
+        /// data, then the complement of their byte sum. Every 0x55 after the sync goes twice.
+        /// </summary>
+        public void TX_ISR(byte[] cmd)
+        {
+            if (!sp.IsOpen) return;
+            var frame = new System.Collections.Generic.List<byte> {0x55};
+            byte sum = 0;
+            for (int i = 0; i <= cmd[1] + 2; i++)
+            {
+                byte b = i == cmd[1] + 2 ? (byte) ~sum : cmd[i];
+                sum += b;
+                frame.Add(b);
+                if (b == 0x55) frame.Add(0x55);
+            }
+            try
+            {
+                sp.Write(frame.ToArray(), 0, frame.Count);
+            }
+            catch (System.IO.IOException)
+            {
+                // A port whose device is gone: the timer's reconnect takes over.
+            }
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            Timer1_Sec++;
+            br1++;
+            Cnt_Comm++;
+            Timer_Boot++;
+            if (Alg_Delay > 0) Alg_Delay--;
+            if (Alg_Timeout > 0) Alg_Timeout--;
+            if (TimeOutLoad > 0 && --TimeOutLoad == 0) FL_Load = false;
+            if (ReadTable_TimeOut > 0 && --ReadTable_TimeOut == 0)
+            {
+                ReadTable_TimeOut = 40;
+                TX_ISR(Cmd18);
+            }
+            if (Timer_DcoldDwarm > 0 && --Timer_DcoldDwarm == 0) SendDcoldDwarm();
+            if (Timer_PressPr > 0 && --Timer_PressPr == 0) SendPressPr();
+            if (Timer_HtoS > 0 && --Timer_HtoS == 0) TX_ISR(Cmd2B);
+            if (Timer_IgnGAS > 0 && --Timer_IgnGAS == 0) TX_ISR(Cmd2F);
+            if (Timer_SLDelay > 0 && --Timer_SLDelay == 0) TX_ISR(Cmd31);
+            if (TimerSensorLevel > 0 && --TimerSensorLevel == 0) TX_ISR(Cmd22);
+            if (FL_StartBoot && Timer1_Sec%5 == 0)
+            {
+                // Each request whose answer did not come goes again until its count runs out.
+                if (CounterStartBoot > 0 && --CounterStartBoot > 0) TX_ISR(Cmd73);
+                if (CounterBoot > 0 && --CounterBoot > 0) SendBlockEEPROM();
+                if (CounterBootV > 0 && --CounterBootV > 0) ReadBlockEEPROM();
+            }
+            if (TimeoutCodes > 0 && --TimeoutCodes == 0 && --CounterCodes > 0)
+            {
+                TX_ISR(Cmd72);
+                TimeoutCodes = 10;
+            }
+            if (TimeoutOBDVariant > 0 && --TimeoutOBDVariant == 0)
+            {
+                if (--CounterOBDVariant > 0)
+                {
+                    TX_ISR(Cmd62);
+                    TimeoutOBDVariant = 55;
+                }
+                else ShowOBDDisconnected();
+            }
+            if (TimeoutOBDConnect > 0 && --TimeoutOBDConnect == 0)
+            {
+                if (--CounterOBDConnect > 0)
+                {
+                    TX_ISR(Cmd63);
+                    TimeoutOBDConnect = 40;
+                }
+                else ShowOBDDisconnected();
+            }
+            if (TimeoutOBDGetConfig > 0 && --TimeoutOBDGetConfig == 0)
+            {
+                if (--CounterOBDGetConfig > 0)
+                {
+                    TX_ISR(Cmd66);
+                    TimeoutOBDGetConfig = 40;
+                }
+                else ShowOBDDisconnected();
+            }
+            if (!FL_Connected && --PortWait <= 0)
+            {
+                // The last request went unanswered: the ECU is sought on the next port.
+                if (FL_ReadEE_Koef || !sp.IsOpen) NextPort();
+                FL_ReadEE_Koef = true;
+                Cmd0A[2] = 0x11;
+                Cmd0A[3] = 0x1F;
+                TX_ISR(Cmd0A);
+                PortWait = 10;
+            }
+            if (FL_Connected != FL_CommShown)
+            {
+                FL_CommShown = FL_Connected;
+                pictureBoxComm.Image = FL_Connected ? Properties.Resources.Green_On : Properties.Resources.Red_On;
+            }
+            RX_ISR();
+            // The ECU's answers set these right before the change that they guard; none outlives the pass.
+            FL_DontSend_HP = FL_DontSend_Cyl = FL_DontSend_Reducer = FL_DontSend_Rail = false;
+            if (FL_Refresh_ball && tabControl1.SelectedTab == tabPage7)
+            {
+                FL_Refresh_ball = false;
+                dataGridView1.Invalidate();
+            }
+        }
+
+        private void NextPort()
+        {
+            string[] ports = SerialPort.GetPortNames();
+            try
+            {
+                if (sp.IsOpen) sp.Close();
+            }
+            catch (System.IO.IOException)
+            {
+            }
+            if (ports.Length == 0) return;
+            PortIndex = (PortIndex + 1)%ports.Length;
+            sp.PortName = ports[PortIndex];
+            try
+            {
+                sp.Open();
+            }
+            catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Converts a raw temperature byte to degrees C through the table pair, clamped to the
+        /// table's ends. The number stays in TempTemp; the label text is returned.
+        /// </summary>
+        private string SetMinMaxTemp(byte raw, byte[] ab, int[] at)
+        {
+            int i = 0;
+            if (raw >= ab[0]) TempTemp = at[0];
+            else if (raw <= ab[ab.Length - 1]) TempTemp = at[at.Length - 1];
+            else
+            {
+                while (raw < ab[i + 1]) i++;
+                TempTemp = at[i] + (at[i + 1] - at[i])*(ab[i] - raw)/(ab[i] - ab[i + 1]);
+            }
+            return Convert.ToString(TempTemp) + "°C";
+        }
+
+        /// <summary>
+        /// Degrees C back to the raw byte through the same table pair as SetMinMaxTemp.
+        /// </summary>
+        private byte TempToRaw(int temp)
+        {
+            byte[] ab = FL_Temp1 ? abTemp1 : abTemp2;
+            int[] at = FL_Temp1 ? atTemp1 : atTemp2;
+            int i = 0;
+            if (temp <= at[0]) return ab[0];
+            if (temp >= at[at.Length - 1]) return ab[ab.Length - 1];
+            while (temp > at[i + 1]) i++;
+            return (byte) (ab[i] - (ab[i] - ab[i + 1])*(temp - at[i])/(at[i + 1] - at[i]));
+        }
+
+        /// <summary>
+        /// Sets X1, Y1, the needle's end on the RPM image: 0 to 8000 RPM over 270 degrees.
+        /// </summary>
+        private void RPM_Draw(short rpm)
+        {
+            double a = (225 - 270*Math.Min(Math.Max((int) rpm, 0), 8000)/8000.0)*Math.PI/180;
+            int r = pictureBoxRPM.Width*2/5;
+            X1 = pictureBoxRPM.Width/2 + (int) (r*Math.Cos(a));
+            Y1 = pictureBoxRPM.Height/2 - (int) (r*Math.Sin(a));
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            int i, j;
+            sp.BaudRate = 19200;
+            for (i = 0; i < 16; i++)
+            {
+                labelArr[i] = new Label {BackColor = Color.White, BorderStyle = BorderStyle.FixedSingle, Bounds = new Rectangle(10 + i*26, 252, 24, 16)};
+                numericUpDownArr[i] = new NumericUpDown {Minimum = 0.60m, Maximum = 2.51m, Increment = 0.01m, DecimalPlaces = 2, Value = 1.00m, Bounds = new Rectangle(10 + (i%8)*84, 30 + (i/8)*32, 80, 26)};
+                numericUpDownArr[i].ValueChanged += numericUpDownArr_ValueChanged;
+                AddScaled(groupBox1, labelArr[i]);
+                AddScaled(groupBox9, numericUpDownArr[i]);
+            }
+            for (j = 0; j < 8; j++)
+            {
+                pictureBoxArrInj[j] = new PictureBox {Image = Properties.Resources.Red_Off, Bounds = new Rectangle(10 + j*30, 30, 24, 24)};
+                buttonArrInj2[j] = new Button {Text = Convert.ToString(j + 1), BackColor = Color.Red, Bounds = new Rectangle(10 + j*26, 132, 24, 24)};
+                labelArrPT[j] = new Label {ForeColor = Color.White, Visible = false, TextAlign = ContentAlignment.MiddleCenter, Bounds = new Rectangle(10 + j*60, 180, 56, 30)};
+                AddScaled(groupBox14, pictureBoxArrInj[j]);
+                AddScaled(groupBox2, buttonArrInj2[j]);
+                AddScaled(tabPageDiag2, labelArrPT[j]);
+                for (i = 0; i < 5; i++)
+                {
+                    labelArrD[i, j] = new Label {BackColor = Color.White, BorderStyle = BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleCenter, Bounds = new Rectangle(10 + j*60, 10 + i*34, 56, 30)};
+                    if (i == 0) labelArrD[i, j].Text = Convert.ToString(j + 1);
+                    AddScaled(tabPageDiag2, labelArrD[i, j]);
+                }
+            }
+            string[] names = {"Short fuel trim", "Long fuel trim", "Coolant temperature", "Intake air temperature", "Engine load", "Manifold pressure", "Throttle position", "Timing advance", "Oxygen sensor", "Sensor voltage"};
+            for (i = 0; i < 10; i++)
+            {
+                labelArrOBD[i] = new Label {Text = names[i], Enabled = false, Bounds = new Rectangle(6, 6 + i*30, 200, 26)};
+                labelArrOBDVal[i] = new Label {Text = "-", Enabled = false, Bounds = new Rectangle(211, 6 + i*30, 110, 26)};
+                buttonArrOBD[i] = new Button {Text = Languages[SelLang, 167], Enabled = false, Tag = i, Bounds = new Rectangle(326, 6 + i*30, 80, 26)};
+                buttonArrOBD[i].Click += buttonArrOBD_Click;
+                AddScaled(tabPageDiag3, labelArrOBD[i]);
+                AddScaled(tabPageDiag3, labelArrOBDVal[i]);
+                AddScaled(tabPageDiag3, buttonArrOBD[i]);
+            }
+            comboBoxSensorLevel.Items.AddRange(new object[] {"Level sensor 1", "Level sensor 2", "Level sensor 3", "Level sensor 4", "Level sensor 5", "Level sensor 4, fixed levels"});
+            comboBoxPressureSensor.Items.AddRange(PressureSensorArr);
+            buttonSAutoTuning.Text = Languages[SelLang, 30];
+            cButtonUsingCable.Text = Languages[SelLang, 183];
+            FillMyGrid();
+        }
+
+        // Controls made here get the scaling that the designer's controls got from AutoScaleMode.
+        private void AddScaled(Control parent, Control control)
+        {
+            parent.Controls.Add(control);
+            control.Scale(new SizeF(CurrentAutoScaleDimensions.Width/AutoScaleDimensions.Width, CurrentAutoScaleDimensions.Height/AutoScaleDimensions.Height));
+        }
+
+        private void Form1_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F11)
+            {
+                buttonSend.Visible = !buttonSend.Visible;
+                labelTest.Visible = buttonSend.Visible;
+                labelTest2.Visible = buttonSend.Visible;
+                labelTest3.Visible = buttonSend.Visible;
+            }
+            if (e.KeyCode == Keys.F12)
+            {
+                // The OBD self-test: RX_ISR's 0xE0 cases step through the next probes.
+                OBD_Test = 1;
+                labelOBD.Text = "";
+                TX_ISR(new byte[] {0x60, 2, 1, 1});
+            }
+        }
+
+        // Settings: the controls' handlers. A CmdXY marker byte still at its query value, or a
+        // FL_DontSend_ flag, means the value came from the ECU or a file and is not sent back.
+
+        private static void Step(TrackBar trackBar, int delta)
+        {
+            if (trackBar.Value + delta >= trackBar.Minimum && trackBar.Value + delta <= trackBar.Maximum) trackBar.Value += delta;
+        }
+
+        private string MilliSeconds(int raw)
+        {
+            string st = Convert.ToString(raw*0.0512);
+            len = st.Length;
+            if (len > 4) len = 4;
+            if (len == 3)
+            {
+                len = 4;
+                st += "0";
+            }
+            return st.Substring(0, len) + " ms";
+        }
+
+        // The RPM settings travel as the period that RX_ISR converts back: 2343750 / RPM.
+        private static void SetPeriod(byte[] cmd, int hundreds, int off)
+        {
+            int period = hundreds == off ? 0xFFFF : 2343750/(hundreds*100);
+            cmd[2] = (byte) (period >> 8);
+            cmd[3] = (byte) period;
+        }
+
+        private void buttonRPMPtoGM_Click(object sender, EventArgs e) { Step(trackBarRPMPtoG, -1); }
+        private void buttonRPMPtoGP_Click(object sender, EventArgs e) { Step(trackBarRPMPtoG, 1); }
+        private void buttonRPMGtoPM_Click(object sender, EventArgs e) { Step(trackBarRPMGtoP, -1); }
+        private void buttonRPMGtoPP_Click(object sender, EventArgs e) { Step(trackBarRPMGtoP, 1); }
+        private void buttonMilSecPPHM_Click(object sender, EventArgs e) { Step(trackBarMilSecPPH, -1); }
+        private void buttonMilSecPPHP_Click(object sender, EventArgs e) { Step(trackBarMilSecPPH, 1); }
+        private void buttonTimeCylM_Click(object sender, EventArgs e) { Step(trackBarTimeCyl, -1); }
+        private void buttonTimeCylP_Click(object sender, EventArgs e) { Step(trackBarTimeCyl, 1); }
+        private void buttonSecPPHM_Click(object sender, EventArgs e) { Step(trackBarSecPPH, -1); }
+        private void buttonSecPPHP_Click(object sender, EventArgs e) { Step(trackBarSecPPH, 1); }
+        private void buttonStartPulseM_Click(object sender, EventArgs e) { Step(trackBarStartPulse, -1); }
+        private void buttonStartPulseP_Click(object sender, EventArgs e) { Step(trackBarStartPulse, 1); }
+        private void buttonIgnGASM_Click(object sender, EventArgs e) { Step(trackBarIgnGAS, -1); }
+        private void buttonIgnGASP_Click(object sender, EventArgs e) { Step(trackBarIgnGAS, 1); }
+        private void buttonMinGASTimeM_Click(object sender, EventArgs e) { Step(trackBarMinGASTime, -1); }
+        private void buttonMinGASTimeP_Click(object sender, EventArgs e) { Step(trackBarMinGASTime, 1); }
+        private void buttonOverlapM_Click(object sender, EventArgs e) { Step(trackBarOverlap, -1); }
+        private void buttonOverlapP_Click(object sender, EventArgs e) { Step(trackBarOverlap, 1); }
+        private void buttonPWMM_Click(object sender, EventArgs e) { Step(trackBarPWM, -1); }
+        private void buttonPWMP_Click(object sender, EventArgs e) { Step(trackBarPWM, 1); }
+
+        private void trackBarRPMPtoG_ValueChanged(object sender, EventArgs e)
+        {
+            labelRPMPtoG.Text = trackBarRPMPtoG.Value == 31 ? Languages[SelLang, 95] : Convert.ToString(trackBarRPMPtoG.Value*100);
+            if ((Cmd24[2] == 0) && (Cmd24[3] == 0)) return;
+            SetPeriod(Cmd24, trackBarRPMPtoG.Value, 31);
+            TX_ISR(Cmd24);
+        }
+
+        private void trackBarRPMGtoP_ValueChanged(object sender, EventArgs e)
+        {
+            labelRPMGtoP.Text = trackBarRPMGtoP.Value == 81 ? Languages[SelLang, 95] : Convert.ToString(trackBarRPMGtoP.Value*100);
+            if ((Cmd1D[2] == 0) && (Cmd1D[3] == 0)) return;
+            SetPeriod(Cmd1D, trackBarRPMGtoP.Value, 81);
+            TX_ISR(Cmd1D);
+        }
+
+        private void trackBarRPMGtoPIdle_ValueChanged(object sender, EventArgs e)
+        {
+            labelRPMGtoPIdle.Text = trackBarRPMGtoPIdle.Value == 16 ? Languages[SelLang, 95] : Convert.ToString(trackBarRPMGtoPIdle.Value*100);
+            if ((Cmd30[2] == 0) && (Cmd30[3] == 0)) return;
+            SetPeriod(Cmd30, trackBarRPMGtoPIdle.Value, 16);
+            TX_ISR(Cmd30);
+        }
+
+        private void trackBarTimeCyl_ValueChanged(object sender, EventArgs e)
+        {
+            labelTimeCyl.Text = trackBarTimeCyl.Value == 21 ? Languages[SelLang, 95] : Convert.ToString(trackBarTimeCyl.Value) + " sec";
+            if (Cmd25[2] == 0) return;
+            Cmd25[2] = (byte) (trackBarTimeCyl.Value == 21 ? 0xFF : trackBarTimeCyl.Value);
+            TX_ISR(Cmd25);
+        }
+
+        private void trackBarMilSecPPH_ValueChanged(object sender, EventArgs e)
+        {
+            labelMilSecPPH.Text = MilliSeconds(trackBarMilSecPPH.Value);
+            if (Cmd21[2] == 0xFF) return;
+            Cmd21[2] = (byte) trackBarMilSecPPH.Value;
+            TX_ISR(Cmd21);
+        }
+
+        private void trackBarSecPPH_ValueChanged(object sender, EventArgs e)
+        {
+            labelSecPPH.Text = Convert.ToString(trackBarSecPPH.Value) + " sec";
+            if (Cmd20[2] == 0xFF) return;
+            Cmd20[2] = (byte) (trackBarSecPPH.Value*10);
+            TX_ISR(Cmd20);
+        }
+
+        private void trackBarStartPulse_ValueChanged(object sender, EventArgs e)
+        {
+            labelStartPulse.Text = MilliSeconds(trackBarStartPulse.Value);
+            if (Cmd26[2] == 0) return;
+            Cmd26[2] = (byte) trackBarStartPulse.Value;
+            TX_ISR(Cmd26);
+        }
+
+        private void trackBarOverlap_ValueChanged(object sender, EventArgs e)
+        {
+            labelOverlap.Text = Convert.ToString(Math.Round(trackBarOverlap.Value*0.01m, 2)) + " Sec";
+            if (Cmd28[2] == 0xFF) return;
+            Cmd28[2] = (byte) trackBarOverlap.Value;
+            TX_ISR(Cmd28);
+        }
+
+        private void trackBarPWM_ValueChanged(object sender, EventArgs e)
+        {
+            labelPWM.Text = Convert.ToString(Math.Round(trackBarPWM.Value*100m/63m)) + " %";
+            if (Cmd29[2] == 0) return;
+            Cmd29[2] = (byte) trackBarPWM.Value;
+            TX_ISR(Cmd29);
+        }
+
+        private void trackBarMinGASTime_ValueChanged(object sender, EventArgs e)
+        {
+            labelMinGASTime.Text = trackBarMinGASTime.Value == trackBarMinGASTime.Minimum ? Languages[SelLang, 95] : MilliSeconds(trackBarMinGASTime.Value);
+            if (Cmd2E[2] == 0xFF) return;
+            Cmd2E[2] = (byte) trackBarMinGASTime.Value;
+            TX_ISR(Cmd2E);
+        }
+
+        private void trackBarIgnGAS_ValueChanged(object sender, EventArgs e)
+        {
+            labelIgnGAS.Text = trackBarIgnGAS.Value >= 60 ? Languages[SelLang, 95] : Convert.ToString(trackBarIgnGAS.Value) + "°C";
+            Cmd2F[2] = TempToRaw(trackBarIgnGAS.Value);
+            Timer_IgnGAS = 5;
+        }
+
+        private void numericUpDownPPH_ValueChanged(object sender, EventArgs e)
+        {
+            if (Cmd17[2] == 0xFF) return;
+            Cmd17[2] = (byte) numericUpDownPPH.Value;
+            TX_ISR(Cmd17);
+        }
+
+        // On/off options travel as 2 (on) and 1 (off); a marker byte of 0 means the ECU's answer is pending.
+        private void SendOnOff(byte[] cmd, CheckBox checkBox)
+        {
+            if (cmd[2] == 0) return;
+            cmd[2] = (byte) (checkBox.Checked ? 2 : 1);
+            TX_ISR(cmd);
+        }
+
+        private void checkBoxOpenGI_CheckedChanged(object sender, EventArgs e) { SendOnOff(Cmd2D, checkBoxOpenGI); }
+        private void checkBoxTogether_CheckedChanged(object sender, EventArgs e) { SendOnOff(Cmd1E, checkBoxTogether); }
+        private void checkBoxMAP1_CheckedChanged(object sender, EventArgs e) { SendOnOff(Cmd1B, checkBoxMAP1); }
+
+        private void checkBoxFG_CheckedChanged(object sender, EventArgs e)
+        {
+            FL_FG = checkBoxFG.Checked;
+            SendOnOff(Cmd1C, checkBoxFG);
+        }
+
+        private void cButtonUsingCable_Click(object sender, EventArgs e)
+        {
+            UsingCable = (byte) (1 - UsingCable);
+            cButtonUsingCable.Text = Languages[SelLang, 183 + UsingCable];
+            Cmd32[2] = (byte) (UsingCable + 1);
+            TX_ISR(Cmd32);
+        }
+
+        private void comboBoxSensorLevel_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBoxSensorLevel.SelectedIndex < 0) return;
+            if (comboBoxSensorLevel.SelectedIndex == 5)
+            {
+                trackBarReserve.Value = 181;
+                trackBarOneFour.Value = 102;
+                trackBarTwoFour.Value = 59;
+                trackBarThreeFour.Value = 15;
+                Cmd22[2] = 4;
+            }
+            else Cmd22[2] = (byte) (comboBoxSensorLevel.SelectedIndex + 1);
+            TimerSensorLevel = 5;
+        }
+
+        private void trackBarReserve_ValueChanged(object sender, EventArgs e)
+        {
+            Cmd22[3] = (byte) trackBarReserve.Value;
+            TimerSensorLevel = 5;
+        }
+
+        private void trackBarOneFour_ValueChanged(object sender, EventArgs e)
+        {
+            Cmd22[4] = (byte) trackBarOneFour.Value;
+            TimerSensorLevel = 5;
+        }
+
+        private void trackBarTwoFour_ValueChanged(object sender, EventArgs e)
+        {
+            Cmd22[5] = (byte) trackBarTwoFour.Value;
+            TimerSensorLevel = 5;
+        }
+
+        private void trackBarThreeFour_ValueChanged(object sender, EventArgs e)
+        {
+            Cmd22[6] = (byte) trackBarThreeFour.Value;
+            TimerSensorLevel = 5;
+        }
+
+        private void trackBarSLDelay_ValueChanged(object sender, EventArgs e)
+        {
+            labelSLDelay.Text = Convert.ToString(trackBarSLDelay.Value) + " sec";
+            Cmd31[2] = (byte) trackBarSLDelay.Value;
+            Timer_SLDelay = 5;
+        }
+
+        private void trackBarHtoS_ValueChanged(object sender, EventArgs e)
+        {
+            labelHtoS.Text = trackBarHtoS.Value == trackBarHtoS.Minimum ? Languages[SelLang, 95] : Convert.ToString(trackBarHtoS.Value + " Hour");
+            SetHtoS();
+        }
+
+        private void trackBarSelfCleaning_ValueChanged(object sender, EventArgs e)
+        {
+            labelSelfCleaning.Text = trackBarSelfCleaning.Value == trackBarSelfCleaning.Minimum ? Languages[SelLang, 95] : Convert.ToString(trackBarSelfCleaning.Value + " Min.");
+            SetHtoS();
+        }
+
+        // The service interval goes in minutes, three bytes little-endian, then the self-cleaning minutes.
+        private void SetHtoS()
+        {
+            int minutes = trackBarHtoS.Value*60;
+            Cmd2B[1] = 0x05;
+            Cmd2B[2] = 0x01;
+            Cmd2B[3] = (byte) minutes;
+            Cmd2B[4] = (byte) (minutes >> 8);
+            Cmd2B[5] = (byte) (minutes >> 16);
+            Cmd2B[6] = (byte) trackBarSelfCleaning.Value;
+            Timer_HtoS = 5;
+        }
+
+        private void DispDcoldDwarm()
+        {
+            trackBarDcold.Value = Dcold;
+            trackBarDwarm.Value = Dwarm;
+            labelDcold.Text = Convert.ToString(Dcold) + " %";
+            labelDwarm.Text = Convert.ToString(Dwarm) + " %";
+        }
+
+        private void SendDcoldDwarm()
+        {
+            TX_ISR(new byte[] {0x09, 3, 0x32, Dcold, Dwarm});
+        }
+
+        private void trackBarDcold_ValueChanged(object sender, EventArgs e)
+        {
+            Dcold = (byte) trackBarDcold.Value;
+            DispDcoldDwarm();
+            Timer_DcoldDwarm = 5;
+        }
+
+        private void trackBarDwarm_ValueChanged(object sender, EventArgs e)
+        {
+            Dwarm = (byte) trackBarDwarm.Value;
+            DispDcoldDwarm();
+            Timer_DcoldDwarm = 5;
+        }
+
+        // The switchover pressure is a raw byte on the scale of the gas pressure reading.
+        private void DispPressPr()
+        {
+            trackBarPressSwitch.Value = SwitchoverPress;
+            labelPressPr.Text = Convert.ToString(Math.Round(SwitchoverPress*PressureConst/255.0, 2)) + " bar";
+        }
+
+        private void SendPressPr()
+        {
+            TX_ISR(new byte[] {0x09, 2, 0x3B, SwitchoverPress});
+        }
+
+        private void trackBarPressSwitch_ValueChanged(object sender, EventArgs e)
+        {
+            SwitchoverPress = (byte) trackBarPressSwitch.Value;
+            DispPressPr();
+            Timer_PressPr = 5;
+        }
+
+        private void SendTempPr()
+        {
+            TX_ISR(new byte[] {0x09, 2, 0x31, TempToRaw(SwitchoverTemp)});
+        }
+
+        private void trackBarTempSwitch_ValueChanged(object sender, EventArgs e)
+        {
+            SwitchoverTemp = (byte) trackBarTempSwitch.Value;
+            labelTempPr.Text = Convert.ToString(SwitchoverTemp) + "°C";
+            SendTempPr();
+        }
+
+        private void comboBoxTempS_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            byte sensor = (byte) (Array.IndexOf(TempSensorArr, comboBoxTempS.SelectedItem) + 1);
+            if (FL_DontSend_Temp || sensor == 0 || sensor == Curr_Sensor) return;
+            Curr_Sensor = sensor;
+            FL_TempSensor_CH = true;
+            Cmd10[2] = Curr_Sensor;
+            TX_ISR(Cmd10);
+        }
+
+        // Fuel type, power and cylinders go together, in the Cmd09 frame that buttonLoadECU_Click builds.
+        private void SendFuelPowerCyl()
+        {
+            TX_ISR(new byte[] {0x09, 0x04, 0x08, (byte) Math.Max(0, comboBoxFuelType.SelectedIndex), (byte) Math.Max(0, comboBoxPower.SelectedIndex), (byte) Math.Max(0, comboBoxCyl.SelectedIndex)});
+        }
+
+        private void comboBoxFuelType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!FL_DontSend_Fuel) SendFuelPowerCyl();
+        }
+
+        private void comboBoxPower_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int[] power = {60, 80, 120, 180, 220, 280, 330};
+            if (comboBoxPower.SelectedIndex < 0) return;
+            PowerHP = power[comboBoxPower.SelectedIndex];
+            FL_PowerSelect = true;
+            if (!FL_DontSend_HP) SendFuelPowerCyl();
+            FL_DontSend_HP = false;
+        }
+
+        private void comboBoxCyl_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int[] cylinders = {3, 4, 5, 6, 8};
+            if (comboBoxCyl.SelectedIndex < 0) return;
+            BrCyl = cylinders[comboBoxCyl.SelectedIndex];
+            if (!FL_DontSend_Cyl) SendFuelPowerCyl();
+            FL_DontSend_Cyl = false;
+        }
+
+        private void comboBoxReducer_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!FL_DontSend_Reducer && comboBoxReducer.SelectedIndex >= 0) TX_ISR(new byte[] {0x09, 2, 0x0B, (byte) comboBoxReducer.SelectedIndex});
+            FL_DontSend_Reducer = false;
+        }
+
+        private void comboBoxRail_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!FL_DontSend_Rail && comboBoxRail.SelectedIndex >= 0) TX_ISR(new byte[] {0x09, 2, 0x0C, (byte) comboBoxRail.SelectedIndex});
+            FL_DontSend_Rail = false;
+        }
+
+        private void checkBoxRPM2_CheckedChanged(object sender, EventArgs e)
+        {
+            FL_RPM2 = checkBoxRPM2.Checked;
+            if (!FL_DontSend_Fuel) TX_ISR(new byte[] {0x09, 2, 0x07, (byte) (FL_RPM2 ? 1 : 0)});
+        }
+
+        // Sensor types: full scale in bar, and the offset or +1 that RX_ISR's pressure display applies.
+        private void comboBoxPressureSensor_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int[] scale = {4, 7, 7};
+            int[] type = {0, 1, 0};
+            if (comboBoxPressureSensor.SelectedIndex < 0) return;
+            PressureConst = scale[comboBoxPressureSensor.SelectedIndex];
+            Press_Type = type[comboBoxPressureSensor.SelectedIndex];
+            PB1_Old = PB2_Old = PB3_Old = 0xFF;
+            if (Cmd23[2] == 0) return;
+            Cmd23[2] = (byte) (comboBoxPressureSensor.SelectedIndex + 1);
+            TX_ISR(Cmd23);
+        }
+
+        private void buttonLambdaV_Click(object sender, EventArgs e)
+        {
+            FL_LambdaV = !FL_LambdaV;
+        }
+
+        /// <summary>
+        /// Writes the default map from column 0; RX_ISR's 0x8F case writes the other columns,
+        /// then the fixed defaults, and forces the re-read.
+        /// </summary>
+        private void buttonDefault_Click(object sender, EventArgs e)
+        {
+            FL_Set_Def = true;
+            for (int i = 0; i < 16; i++)
+            {
+                for (int j = 0; j < 12; j++) MAPTable[i, j] = OnetoHex(1.00m);
+                Cmd1A[i + 3] = MAPTable[i, 0];
+            }
+            FillMyGrid();
+            Cmd1A[2] = 0;
+            TX_ISR(Cmd1A);
+        }
+
+        private void buttonCalc_Click(object sender, EventArgs e)
+        {
+            CBC_SI = comboBoxCyl.SelectedIndex;
+            CBR_SI = comboBoxReducer.SelectedIndex;
+            CBRa_SI = comboBoxRail.SelectedIndex;
+            CBP_SI = comboBoxPower.SelectedIndex;
+            FL_RPM2 = checkBoxRPM2.Checked;
+            FL_FG = checkBoxFG.Checked;
+            new Calculator().Show();
+        }
+
+        // Factors: code 0 to 191 stands for 0.60 to 2.51 in steps of 0.01.
+        private float HextoOne(byte code)
+        {
+            return (float) (0.60m + code*0.01m);
+        }
+
+        private byte OnetoHex(decimal factor)
+        {
+            return (byte) Math.Min(191m, Math.Max(0m, Math.Round((factor - 0.60m)/0.01m)));
+        }
+
+        private void SendKoef()
+        {
+            Cmd09[3] = DrivingMode;
+            for (int i = 0; i < 16; i++) Cmd09[i + 4] = akoefWork[i];
+            TX_ISR(Cmd09);
+        }
+
+        private void numericUpDownArr_ValueChanged(object sender, EventArgs e)
+        {
+            int i = Array.IndexOf(numericUpDownArr, sender);
+            if (FL_MustCalcKoef) akoefWork[i] = OnetoHex(numericUpDownArr[i].Value);
+            if (FL_MustSendKoef) SendKoef();
+            pictureBoxGraph.Invalidate();
+        }
+
+        /// <summary>
+        /// Shows akoefWork in the factor controls and sends the factors once.
+        /// </summary>
+        private void Reload_NUD()
+        {
+            FL_MustCalcKoef = false;
+            FL_MustSendKoef = false;
+            for (int i = 0; i < 16; i++) numericUpDownArr[i].Value = (decimal) HextoOne(akoefWork[i]);
+            vScrollBar1.Value = 255 - akoefWork[0];
+            FL_MustCalcKoef = true;
+            FL_MustSendKoef = true;
+            SendKoef();
+        }
+
+        // The scroll bar stands at 255 - factor 0 and moves the whole curve with it.
+        private void vScrollBar1_ValueChanged(object sender, EventArgs e)
+        {
+            int delta = 255 - vScrollBar1.Value - akoefWork[0];
+            if (!FL_MustSendKoef || delta == 0) return;
+            for (int i = 0; i < 16; i++) akoefWork[i] = (byte) Math.Min(191, Math.Max(0, akoefWork[i] + delta));
+            Reload_NUD();
+        }
+
+        // The track bar tilts the curve: each step away from the middle adds 0.01 a cell to the slope.
+        private void trackBarKoef_ValueChanged(object sender, EventArgs e)
+        {
+            if (!FL_MustSendKoef) return;
+            for (int i = 1; i < 16; i++) akoefWork[i] = OnetoHex((decimal) HextoOne(akoefWork[0]) + (trackBarKoef.Value - 5)*0.01m*i);
+            Reload_NUD();
+        }
+
+        private void pictureBoxGraph_Paint(object sender, PaintEventArgs e)
+        {
+            int w = pictureBoxGraph.Width - 20, h = pictureBoxGraph.Height - 20;
+            var points = new Point[16];
+            for (int i = 0; i < 16; i++) points[i] = new Point(10 + i*w/15, 10 + h - akoefWork[i]*h/191);
+            e.Graphics.DrawLines(pen4, points);
+            foreach (Point p in points) e.Graphics.FillEllipse(Brushes.Red, p.X - 3, p.Y - 3, 6, 6);
+        }
+
+        private void numericUpDownMinPT_ValueChanged(object sender, EventArgs e)
+        {
+            MinPetrolTime = (float) numericUpDownMinPT.Value;
+        }
+
+        private void numericUpDownMaxPT_ValueChanged(object sender, EventArgs e)
+        {
+            MaxPetrolTime = (float) numericUpDownMaxPT.Value;
+        }
+
+        private void checkedListBox3_ItemCheck(object sender, ItemCheckEventArgs e) { DrivingMode_ItemCheck(e); }
+        private void checkedListBox4_ItemCheck(object sender, ItemCheckEventArgs e) { DrivingMode_ItemCheck(e); }
+
+        // One mode is checked, in both lists alike; a change that is not already DrivingMode is sent.
+        private void DrivingMode_ItemCheck(ItemCheckEventArgs e)
+        {
+            if (FL_ModeChecking || e.NewValue != CheckState.Checked) return;
+            FL_ModeChecking = true;
+            for (int i = 0; i < 3; i++)
+            {
+                checkedListBox3.SetItemChecked(i, i == e.Index);
+                checkedListBox4.SetItemChecked(i, i == e.Index);
+            }
+            FL_ModeChecking = false;
+            if (e.Index == DrivingMode) return;
+            DrivingMode = (byte) e.Index;
+            if (!FL_DontSend_MAP) SendKoef();
+        }
+
+        // The map: 16 petrol-time rows (0.8192 ms each) by 12 RPM columns.
+        private void FillMyGrid()
+        {
+            if (dataGridView1.Rows.Count != 16)
+            {
+                dataGridView1.Rows.Clear();
+                dataGridView1.Rows.Add(16);
+            }
+            for (int i = 0; i < 16; i++)
+            {
+                dataGridView1.Rows[i].HeaderCell.Value = (i*0.8192).ToString("0.0") + "-" + ((i + 1)*0.8192).ToString("0.0");
+                for (int j = 0; j < 12; j++) dataGridView1.Rows[i].Cells[j].Value = HextoOne(MAPTable[i, j]).ToString("0.00");
+            }
+        }
+
+        private void dataGridView1_KeyDown(object sender, KeyEventArgs e)
+        {
+            int delta = 0;
+            if (e.KeyCode == Keys.Add || e.KeyCode == Keys.Oemplus || e.KeyCode == Keys.PageUp) delta = 1;
+            if (e.KeyCode == Keys.Subtract || e.KeyCode == Keys.OemMinus || e.KeyCode == Keys.PageDown) delta = -1;
+            if (delta == 0) return;
+            foreach (DataGridViewColumn column in dataGridView1.SelectedColumns)
+            {
+                for (int i = 0; i < 16; i++) MAPTable[i, column.Index] = (byte) Math.Min(191, Math.Max(0, MAPTable[i, column.Index] + delta));
+                MaxSelColumn = Math.Max(MaxSelColumn, column.Index);
+            }
+            FillMyGrid();
+            e.Handled = true;
+        }
+
+        // A ball marks the cell the engine runs in now.
+        private void dataGridView1_Paint(object sender, PaintEventArgs e)
+        {
+            int column = Math.Min(11, Math.Max(0, RPM/500 - 1));
+            Rectangle cell = dataGridView1.GetCellDisplayRectangle(column, InjBenzin_Old, false);
+            if (cell.Width > 0) e.Graphics.FillEllipse(Brushes.Red, cell.X + cell.Width/2 - 5, cell.Y + cell.Height/2 - 5, 10, 10);
+        }
+
+        private void buttonRecordMAP_Click(object sender, EventArgs e)
+        {
+            Cmd19[2] = 0;
+            for (int i = 0; i < 16; i++) Cmd19[i + 3] = MAPTable[i, 0];
+            TX_ISR(Cmd19);
+        }
+
+        private void buttonCalculateMAP_Click(object sender, EventArgs e)
+        {
+            MakeMAPTable();
+        }
+
+        /// <summary>
+        /// Writes the 16 factors from a curve shape around the tuned factor of cell Benzin_CK.
+        /// </summary>
+        private void GetLine(int[] table, float factor, decimal step)
+        {
+            for (int i = 0; i < 16; i++) akoefWork[i] = OnetoHex((decimal) factor + (table[i] - table[Benzin_CK])*step);
+            Reload_NUD();
+        }
+
+        private void buttonSAutoTuning_Click(object sender, EventArgs e)
+        {
+            if (Alg_Step == 0)
+            {
+                int rail = Math.Max(0, comboBoxRail.SelectedIndex);
+                LowRange = LowRangeArr[rail];
+                HighRange = HighRangeArr[rail];
+                labelKoef2.Text = "";
+                buttonSAutoTuning.Text = Languages[SelLang, 31];
+                Alg_Step = 1;
+            }
+            else
+            {
+                SwitchtoPetrol();
+                Alg_Step = 0;
+                buttonSAutoTuning.Text = Languages[SelLang, 30];
+                buttonATNext.Visible = false;
+            }
+        }
+
+        // Step 3 (peak search) ends here; step 4 arms the clamps, and the next press starts step 5.
+        private void buttonATNext_Click(object sender, EventArgs e)
+        {
+            if (Alg_Step == 3)
+            {
+                numericUpDownMinPT.Value = Math.Min(numericUpDownMinPT.Maximum, (decimal) MinPetrolTime);
+                numericUpDownMaxPT.Value = Math.Min(numericUpDownMaxPT.Maximum, (decimal) MaxPetrolTime);
+                Alg_Step = 4;
+            }
+            else if (Alg_Step == 4)
+            {
+                buttonATNext.Visible = false;
+                labelMaxPetrolTime.Visible = false;
+                Alg_Timeout = 50;
+                Alg_Step = 5;
+            }
+        }
+
+        // Firmware update
+        private void buttonUpdateOpen_Click(object sender, EventArgs e)
+        {
+            if (openFileDialogUECU.ShowDialog() != DialogResult.OK) return;
+            byte[] file = System.IO.File.ReadAllBytes(openFileDialogUECU.FileName);
+            Array.Copy(file, brarr_Temp, file.Length);
+            LenghtArr_Temp = file.Length;
+            labelUpdate.Text = "";
+            FL_StartBoot = true;
+            TX_ISR(Cmd73);
+            CounterStartBoot = 4;
+        }
+
+        // Block and read-back requests are coded with the key pair, as the answers are.
+        private void SendBlockEEPROM()
+        {
+            var cmd = new byte[68];
+            int address = CurPtr + 0x0800;
+            TempByte2 = Code2;
+            cmd[0] = 0x70;
+            cmd[1] = 66;
+            cmd[2] = DecodingByte((byte) (address >> 8));
+            cmd[3] = DecodingByte((byte) address);
+            for (int i = 0; i < 64; i++) cmd[i + 4] = DecodingByte(brarr[CurPtr + i]);
+            TX_ISR(cmd);
+        }
+
+        private void ReadBlockEEPROM()
+        {
+            int address = CurPtrV + 0x0800;
+            TempByte2 = Code2;
+            TX_ISR(new byte[] {0x71, 2, DecodingByte((byte) (address >> 8)), DecodingByte((byte) address)});
+        }
+
+        // XOR with the running key, which then grows by Code1: the same step codes and decodes.
+        private byte DecodingByte(byte b)
+        {
+            byte result = (byte) (b ^ TempByte2);
+            TempByte2 += Code1;
+            return result;
+        }
+
+        private bool CompareArr()
+        {
+            for (int i = 0; i <= EndPtr; i++)
+                if (Verifyarr[i] != brarr[i]) return false;
+            return true;
+        }
+
+        // The hidden Send button sends the current block again.
+        private void buttonSend_Click(object sender, EventArgs e)
+        {
+            labelTest.Text = Convert.ToString(CounterTemp);
+            SendBlockEEPROM();
+        }
+
+        // OBD
+        private void Start_OBD_CONNECT()
+        {
+            OBD_Test = 0;
+            FL_OBD_VARIANT_Scan = false;
+            FL_OBD_Connected = false;
+            TX_ISR(Cmd63);
+            CounterOBDConnect = 3;
+            TimeoutOBDConnect = 40;
+        }
+
+        private void ShowOBDDisconnected()
+        {
+            labelOBD.Text = Languages[SelLang, 136];
+            labelOBD.ForeColor = Color.Red;
+            for (int i = 0; i < 10; i++)
+            {
+                labelArrOBD[i].Enabled = false;
+                labelArrOBDVal[i].Enabled = false;
+                buttonArrOBD[i].Enabled = false;
+            }
+            buttonOBD_READ_ERS.Visible = false;
+            buttonOBD_CLEAR_ERS.Visible = false;
+            FL_OBD_Connected = false;
+        }
+
+        /// <summary>
+        /// Asks the ECU for the values of the parameters that are chosen and supported.
+        /// </summary>
+        private void Set_OBD_Param()
+        {
+            OBD_AV_SET_Mask = (ushort) (Mask_OBD_config & Mask_OBD_support);
+            for (int i = 0; i < 10; i++)
+                if ((Mask_OBD_support & (1 << i)) != 0) buttonArrOBD[i].BackColor = (OBD_AV_SET_Mask & (1 << i)) != 0 ? Color.Lime : Color.Red;
+            Cmd64[2] = (byte) (OBD_AV_SET_Mask >> 8);
+            Cmd64[3] = (byte) OBD_AV_SET_Mask;
+            TX_ISR(Cmd64);
+        }
+
+        private void buttonArrOBD_Click(object sender, EventArgs e)
+        {
+            Mask_OBD_config ^= (ushort) (1 << (int) ((Button) sender).Tag);
+            Set_OBD_Param();
+        }
+
+        private void buttonOBD_READ_ERS_Click(object sender, EventArgs e)
+        {
+            TX_ISR(Cmd67);
+        }
+
+        private void buttonOBD_CLEAR_ERS_Click(object sender, EventArgs e)
+        {
+            TX_ISR(Cmd68);
+        }
+
+        // OBD-II scaling of a raw value.
+        private string UStoStrPM100P(ushort v) { return Math.Round((v - 128)*100/128.0, 1) + " %"; }
+        private string UStoStr0to215GC(ushort v) { return (v - 40) + "°C"; }
+        private string UStoStr0to100P(ushort v) { return Math.Round(v*100/255.0) + " %"; }
+        private string UStoStr0to255kPa(ushort v) { return v + " kPa"; }
+        private string UStoStrPM64G(ushort v) { return (v/2.0 - 64) + "°"; }
+        private string UStoStr0to1p275(ushort v) { return (v*0.005).ToString("0.000") + " V"; }
+        private string UStoStr0to8V(ushort v) { return (v*8/65536.0).ToString("0.000") + " V"; }
     }
 }

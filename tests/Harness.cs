@@ -1,0 +1,114 @@
+// Runs Form1 as the program does, against the stand-in ECU of stubs/ on a pseudo-terminal.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Web.Script.Serialization;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Valsara.Tests
+{
+    public sealed class Harness : IDisposable
+    {
+        public static readonly string Root = FindRoot();
+        public readonly string StateFile = Path.GetTempFileName();
+        public Process Ecu;
+        public Form1 Form;
+
+        public Harness(string ecuArgs = "", bool open = true)
+        {
+            File.Delete(StateFile);
+            StartEcu(ecuArgs);
+            if (!open) return;
+            Form = new Form1();
+            Form.Show();
+            Assert.True(Until(() => Get<bool>("FL_Connected") && Get<int>("ReadTable_TimeOut") == 0 && Get<byte>("SWVers") != 0, 20), "no connection to the stand-in ECU");
+        }
+
+        public void StartEcu(string args)
+        {
+            var info = new ProcessStartInfo("python3", Path.Combine(Root, "stubs", "ecu.py") + " --state " + StateFile + " " + args)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            Ecu = Process.Start(info);
+            Assert.StartsWith("ready", Ecu.StandardOutput.ReadLine());
+        }
+
+        public void StopEcu()
+        {
+            Ecu.Kill();
+            Ecu.WaitForExit();
+        }
+
+        private static string FindRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "Valsara.csproj"))) dir = Path.GetDirectoryName(dir);
+            return dir;
+        }
+
+        /// <summary>Pumps the form's messages (its timer among them) until the condition holds.</summary>
+        public bool Until(Func<bool> condition, double seconds)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.Elapsed.TotalSeconds < seconds)
+            {
+                Application.DoEvents();
+                if (condition()) return true;
+                Thread.Sleep(10);
+            }
+            return false;
+        }
+
+        public void Pump(double seconds)
+        {
+            Until(() => false, seconds);
+        }
+
+        /// <summary>What the stand-in holds now, as its state file has it.</summary>
+        public Dictionary<string, object> State()
+        {
+            return (Dictionary<string, object>) new JavaScriptSerializer().DeserializeObject(File.ReadAllText(StateFile));
+        }
+
+        private static FieldInfo Field(string name)
+        {
+            return typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+        }
+
+        public T Get<T>(string name)
+        {
+            return (T) Field(name).GetValue(Form);
+        }
+
+        public void Set(string name, object value)
+        {
+            Field(name).SetValue(Form, value);
+        }
+
+        public object Call(string name, params object[] args)
+        {
+            return typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args);
+        }
+
+        public void Click(string button)
+        {
+            Get<Button>(button).PerformClick();
+        }
+
+        public void Dispose()
+        {
+            Form?.Close();
+            Form?.Dispose();
+            if (!Ecu.HasExited) StopEcu();
+            File.Delete(StateFile);
+        }
+    }
+}
