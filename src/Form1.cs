@@ -2053,7 +2053,17 @@ namespace Valsara
                 FL_CommShown = FL_Connected;
                 pictureBoxComm.Image = FL_Connected ? Properties.Resources.Green_On : Properties.Resources.Red_On;
             }
-            RX_ISR();
+            try
+            {
+                RX_ISR();
+            }
+            catch (System.IO.IOException)
+            {
+                // The port's device is gone: the link is lost and the ECU is sought again.
+                FL_Connected = false;
+                FL_ReadEE_Koef = true;
+                PortWait = 0;
+            }
             // The ECU's answers set these right before the change that they guard; none outlives the pass.
             FL_DontSend_HP = FL_DontSend_Cyl = FL_DontSend_Reducer = FL_DontSend_Rail = false;
             if (FL_Refresh_ball && tabControl1.SelectedTab == tabPage7)
@@ -2172,11 +2182,11 @@ namespace Valsara
             FillMyGrid();
         }
 
-        // Controls made here get the scaling that the designer's controls got from AutoScaleMode.
+        // Controls made here get the scaling that the designer's controls (made at 6 x 13) got from AutoScaleMode.
         private void AddScaled(Control parent, Control control)
         {
             parent.Controls.Add(control);
-            control.Scale(new SizeF(CurrentAutoScaleDimensions.Width/AutoScaleDimensions.Width, CurrentAutoScaleDimensions.Height/AutoScaleDimensions.Height));
+            control.Scale(new SizeF(CurrentAutoScaleDimensions.Width/6F, CurrentAutoScaleDimensions.Height/13F));
         }
 
         private void Form1_KeyUp(object sender, KeyEventArgs e)
@@ -2702,6 +2712,7 @@ namespace Valsara
             if (dataGridView1.Rows.Count != 16)
             {
                 dataGridView1.Rows.Clear();
+                dataGridView1.RowTemplate.Height = (dataGridView1.Height - dataGridView1.ColumnHeadersHeight - 2)/16;
                 dataGridView1.Rows.Add(16);
             }
             for (int i = 0; i < 16; i++)

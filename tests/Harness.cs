@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Web.Script.Serialization;
@@ -20,11 +21,12 @@ namespace Valsara.Tests
         public Process Ecu;
         public Form1 Form;
 
-        public Harness(string ecuArgs = "", bool open = true)
+        /// <summary>Starts the stand-in with these arguments (none for null) and the connected main window.</summary>
+        public Harness(string ecuArgs = "")
         {
             File.Delete(StateFile);
+            if (ecuArgs == null) return;
             StartEcu(ecuArgs);
-            if (!open) return;
             Form = new Form1();
             Form.Show();
             Assert.True(Until(() => Get<bool>("FL_Connected") && Get<int>("ReadTable_TimeOut") == 0 && Get<byte>("SWVers") != 0, 20), "no connection to the stand-in ECU");
@@ -98,6 +100,49 @@ namespace Valsara.Tests
             return typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args);
         }
 
+        /// <summary>
+        /// Runs the action while the dialogs it opens are answered: a file dialog picks the file,
+        /// a message box is closed. Returns the message boxes' texts.
+        /// </summary>
+        public List<string> Dialogs(Action action, string file = null)
+        {
+            var texts = new List<string>();
+            var timer = new System.Windows.Forms.Timer {Interval = 200};
+            var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (open.GetType().Name == "MessageBoxForm")
+                    {
+                        texts.Add((string) open.GetType().GetField("msgbox_text", flags).GetValue(open));
+                        open.Close();
+                    }
+                    else if (open.GetType().Name == "DialogForm" && file != null)
+                    {
+                        var dialog = FindDialog(open);
+                        ((ComboBox) typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = file;
+                        ((Button) typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+                    }
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            timer.Dispose();
+            return texts;
+        }
+
+        private FileDialog FindDialog(Form form)
+        {
+            foreach (string name in new[] {"openFileDialogAD", "openFileDialogUECU"})
+            {
+                var dialog = Get<FileDialog>(name);
+                if (typeof(FileDialog).GetField("form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog) == form) return dialog;
+            }
+            return null;
+        }
+
         public void Click(string button)
         {
             Get<Button>(button).PerformClick();
@@ -107,7 +152,7 @@ namespace Valsara.Tests
         {
             Form?.Close();
             Form?.Dispose();
-            if (!Ecu.HasExited) StopEcu();
+            if (Ecu != null && !Ecu.HasExited) StopEcu();
             File.Delete(StateFile);
         }
     }
