@@ -2107,7 +2107,7 @@ namespace Valsara
             else
             {
                 while (raw < ab[i + 1]) i++;
-                TempTemp = at[i] + (at[i + 1] - at[i])*(ab[i] - raw)/(ab[i] - ab[i + 1]);
+                TempTemp = at[i] + (int) Math.Round((at[i + 1] - at[i])*(ab[i] - raw)/(double) (ab[i] - ab[i + 1]), MidpointRounding.AwayFromZero);
             }
             return Convert.ToString(TempTemp) + "°C";
         }
@@ -2123,7 +2123,7 @@ namespace Valsara
             if (temp <= at[0]) return ab[0];
             if (temp >= at[at.Length - 1]) return ab[ab.Length - 1];
             while (temp > at[i + 1]) i++;
-            return (byte) (ab[i] - (ab[i] - ab[i + 1])*(temp - at[i])/(at[i + 1] - at[i]));
+            return (byte) (ab[i] - Math.Round((ab[i] - ab[i + 1])*(temp - at[i])/(double) (at[i + 1] - at[i]), MidpointRounding.AwayFromZero));
         }
 
         /// <summary>

@@ -81,7 +81,7 @@ class ECU:
             return
         self.mem['firmware'] = self.image.hex()
         with open(self.a.state + '.tmp', 'w') as f:
-            json.dump(self.mem, f, indent=1)
+            f.write('{\n' + ',\n'.join(f' "{k}": {json.dumps(v)}' for k, v in self.mem.items()) + '\n}\n')
         os.replace(self.a.state + '.tmp', self.a.state)
 
     def send(self, cmd, data=()):
@@ -115,7 +115,6 @@ class ECU:
                 if ~sum(p[:-1]) & 0xFF == p[-1]:
                     self.handle(p[0], p[2:-1])
 
-    # the simulated engine and car
     def cyl(self):
         return CYLS[min(self.mem['eeprom'][0x0A], 4)]
 
@@ -143,13 +142,11 @@ class ECU:
         gasp = round((1.2 + 0.02 * math.sin(t)) * 255 / 4) if self.fuel else round(1.1 * 255 / 4)
         lvl, lv = 72, self.mem['level']
         step = 1 + sum(lvl >= x for x in lv[1:5])
-        if run:
-            self.fire = (self.fire + 1) % n
         cyl_t = [min(round(g * 0.5 * (1 + 0.03 * math.sin(t + i))), 254) if i < n else 255 for i in range(8)]
         d = [p >> 8, p & 0xFF, period >> 8, period & 0xFF, round(lam * 51), raw_of(self.temp, self.table),
              self.fuel | (4 if gas and gasp < ee[0x3B] else 0), g >> 8, g & 0xFF, round(mapb * 255 / 4), gasp, 255,
              raw_of(20 + (self.temp - 20) * 0.4, self.table), (1 << n) - 1 if gas else 0, 1 if self.fuel else 0, 0,
-             1 << (ORDER[n][self.fire] - 1) if run else 0, lvl, step | ((0, 3, 1)[self.fuel] << 6),
+             1 << (ORDER[n][self.fire % n] - 1) if run else 0, lvl, step | ((0, 3, 1)[self.fuel] << 6),
              round((14.0 + 0.2 * math.sin(2 * math.pi * t / 20) if run else 12.6) / 0.0627),
              raw_of(25 + (self.temp - 20) * 0.25, self.table)] + cyl_t
         self.send(0x84, d)
@@ -178,6 +175,7 @@ class ECU:
             self.fuel = 0
         if self.fuel == 1 and time.monotonic() - self.t_wait >= 1.0 and self.temp >= 30:
             self.fuel = 2
+        self.fire = (self.fire + 1) % self.cyl()
         if self.stream and not self.boot:
             self.status()
         if self.obd_mask and n % 5 == 0:

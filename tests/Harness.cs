@@ -27,6 +27,13 @@ namespace Valsara.Tests
             File.Delete(StateFile);
             if (ecuArgs == null) return;
             StartEcu(ecuArgs);
+            Reopen();
+        }
+
+        /// <summary>Opens a new main window, which connects and reads everything from the ECU.</summary>
+        public void Reopen()
+        {
+            Form?.Close();
             Form = new Form1();
             Form.Show();
             Assert.True(Until(() => Get<bool>("FL_Connected") && Get<int>("ReadTable_TimeOut") == 0 && Get<byte>("SWVers") != 0, 20), "no connection to the stand-in ECU");
@@ -143,9 +150,13 @@ namespace Valsara.Tests
             return null;
         }
 
+        /// <summary>Clicks a button as a user would, with the tab pages that hold it opened first.</summary>
         public void Click(string button)
         {
-            Get<Button>(button).PerformClick();
+            var control = Get<Button>(button);
+            for (Control c = control; c.Parent != null; c = c.Parent)
+                if (c is TabPage) ((TabControl) c.Parent).SelectedTab = (TabPage) c;
+            control.PerformClick();
         }
 
         public void Dispose()
