@@ -304,7 +304,8 @@ namespace Valsara
                                     }
                                     labelLPGInjTime.Text = st.Substring(0, len);
                                     //  Bar Inj Time
-                                    BenzinT_Old = InjBenzin;
+                                    // Auto_Alg's petrol reference is the last time read on petrol.
+                                    if ((RecBufData[6] & 2) == 0) BenzinT_Old = InjBenzin;
                                     // Becomes a 0–15 index into labelArr. A raw value below 16
                                     // wraps to 0xFFFF in ushort and is forced back to 0.
                                     InjBenzin = (ushort) (InjBenzin/16 - 1);

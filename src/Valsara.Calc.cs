@@ -388,7 +388,7 @@ namespace Valsara
             };
             // Setting the track bar fires ValueChanged, which is the only place PowerCalc is
             // filled. Every value here differs from the designer's 50, so the event always fires.
-            if (Form1.CBP_SI > 0)
+            if (Form1.CBP_SI >= 0)
             {
                 trackBarPowerCalc.Value = array[Form1.CBP_SI];
             }

@@ -6,7 +6,7 @@ It speaks the project's serial protocol on a pseudo-terminal, keeps what it is s
 simple simulated engine and car feed the status packets and the OBD values.
 
 Start:  python3 stubs/ecu.py [--link /dev/ttyUSB0] [--state ecu.json] [--car-off]
-        [--engine-off] [--rpm N] [--seed 0x3C] [--unit 7] [--hwtype 1] [--sw 0x72] [--hw 0x82]
+        [--engine-off] [--rpm N] [--temp C] [--seed 0x3C] [--unit 7] [--hwtype 1] [--sw 0x72] [--hw 0x82]
 It prints "ready <link>" once the link exists; open that link at 19200 8N1 (under Mono
 with LD_PRELOAD=stubs/ptyshim.so). SIGUSR1 stops/starts the engine; SIGTERM/SIGINT end it.
 """
@@ -16,7 +16,8 @@ TABLES = {1: ((245, -20), (220, 0), (180, 20), (130, 40), (85, 60), (50, 80), (2
           2: ((235, -20), (205, 0), (160, 20), (110, 40), (70, 60), (40, 80), (22, 100), (12, 120))}
 CYLS = (3, 4, 5, 6, 8)
 ORDER = {3: (1, 2, 3), 4: (1, 3, 4, 2), 5: (1, 2, 4, 5, 3), 6: (1, 5, 3, 6, 2, 4), 8: (1, 5, 4, 8, 6, 3, 7, 2)}
-TRUE = [round(1.25 + 0.15 * (1 - math.cos(math.pi * i / 15)) / 2, 4) for i in range(16)]
+# The engine's true gas factor per petrol-time cell: a medium engine's curve.
+TRUE = [1.25 + 0.01 * d for d in (10, 8, 7, 6, 5, 4, 3, 2, 1, 1, 0, 0, 0, 0, -1, -1)]
 BYTES = {0x17: (0x8C, 'pph', 0xFF), 0x1B: (0x90, 'map1', 0), 0x1C: (0x91, 'fg', 0), 0x1E: (0x93, 'together', 0),
          0x20: (0x95, 'sec_pph', 0xFF), 0x21: (0x96, 'ms_pph', 0xFF), 0x25: (0x9A, 'time_cyl', 0),
          0x26: (0x9B, 'start_pulse', 0), 0x27: (0x9C, 'vcal', 0), 0x28: (0x9D, 'overlap', 0xFF),
@@ -63,7 +64,7 @@ class ECU:
             with open(a.state) as f:
                 self.mem.update((k, v) for k, v in json.load(f).items() if k in self.mem)
         self.image = bytearray.fromhex(self.mem['firmware'])
-        self.engine_on, self.temp, self.fuel, self.t_wait = not a.engine_off, 20.0, 0, 0.0
+        self.engine_on, self.temp, self.fuel, self.t_wait = not a.engine_off, a.temp, 0, 0.0
         self.stream = self.boot = False
         self.keys, self.obd_mask, self.fire, self.t0 = None, 0, 0, time.monotonic()
         self.present, self.rx, self.esc = False, None, False
@@ -148,7 +149,7 @@ class ECU:
              raw_of(20 + (self.temp - 20) * 0.4, self.table), (1 << n) - 1 if gas else 0, 1 if self.fuel else 0, 0,
              1 << (ORDER[n][self.fire % n] - 1) if run else 0, lvl, step | ((0, 3, 1)[self.fuel] << 6),
              round((14.0 + 0.2 * math.sin(2 * math.pi * t / 20) if run else 12.6) / 0.0627),
-             raw_of(25 + (self.temp - 20) * 0.25, self.table)] + cyl_t
+             raw_of(25 + (self.temp - 20) * 0.6, self.table)] + cyl_t
         self.send(0x84, d)
 
     def obd_values(self):
@@ -157,11 +158,11 @@ class ECU:
         trim = min(max(trim + 2 * math.sin(e['t'] * 0.7), -25), 25) if self.engine_on else 0
         mapb = 0.3 + 0.65 * e['load'] if self.engine_on else 1.0
         lam = 0.5 + 0.4 * math.sin(2 * math.pi * e['t'] / 1.3) if self.engine_on else 0.45
-        mv = round((14.0 if self.engine_on else 12.6) * 1000)
+        sv = round((2.8 + 0.4 * math.sin(e['t'])) * 8192) if self.engine_on else 0
         vals = {1: [round(128 + trim * 1.28)], 2: [131], 3: [round(self.temp) + 40],
                 5: [round((15 + 75 * e['load']) * 2.55) if self.engine_on else 0], 6: [round(mapb * 100)],
                 7: [round((8 + 60 * e['load']) * 2.55) if self.engine_on else 0], 9: [round(lam * 200)],
-                10: [mv >> 8, mv & 0xFF]}
+                10: [sv >> 8, sv & 0xFF]}
         for i in range(10):
             if mask & (1 << i):
                 v = vals.get(i + 1, [])
@@ -170,7 +171,7 @@ class ECU:
 
     def tick(self, n):
         if self.engine_on:
-            self.temp = min(self.temp + 0.1, 80.0)
+            self.temp = min(self.temp + 0.05, 80.0)
         elif self.fuel:
             self.fuel = 0
         if self.fuel == 1 and time.monotonic() - self.t_wait >= 1.0 and self.temp >= 30:
@@ -178,7 +179,7 @@ class ECU:
         self.fire = (self.fire + 1) % self.cyl()
         if self.stream and not self.boot:
             self.status()
-        if self.obd_mask and n % 5 == 0:
+        if self.obd_mask and n % 10 == 0:
             self.obd_values()
 
     def handle(self, cmd, d):
@@ -259,7 +260,7 @@ class ECU:
         elif cmd == 0x23 and d:
             if d[0]:
                 mem['press_sensor'], write = d[0], True
-            self.send(0x98, [mem['press_sensor']] if d[0] else [mem['press_sensor'], 3])
+            self.send(0x98, [mem['press_sensor'], 3])
         elif cmd in (0x2A, 0x2B) and d:
             key, n = ('counters', 13) if cmd == 0x2A else ('service', 4)
             if d[0] == 1 and len(d) == n + 1:
@@ -303,7 +304,7 @@ class ECU:
         return False
 
     def run(self):
-        nxt, n = time.monotonic() + 0.1, 0
+        nxt, n = time.monotonic() + 0.05, 0
         while True:
             r, _, _ = select.select([self.m] if self.present else [], [], [], max(0.0, nxt - time.monotonic()))
             if r or time.monotonic() >= nxt and not self.present:
@@ -319,7 +320,7 @@ class ECU:
                     if self.present:
                         self.gone()
             if time.monotonic() >= nxt:
-                nxt = max(nxt + 0.1, time.monotonic() - 0.05)
+                nxt = max(nxt + 0.05, time.monotonic() - 0.025)
                 n += 1
                 self.tick(n)
 
@@ -332,6 +333,7 @@ def main():
     ap.add_argument('--car-off', action='store_true', help="the car's OBD side is off")
     ap.add_argument('--engine-off', action='store_true', help='start with the engine stopped')
     ap.add_argument('--rpm', type=num, default=0, help='hold the engine at this speed instead of the slow cycle')
+    ap.add_argument('--temp', type=float, default=20.0, help='engine temperature at start (C)')
     ap.add_argument('--seed', type=num, default=0x3C)
     ap.add_argument('--unit', type=num, default=7)
     ap.add_argument('--hwtype', type=num, default=1)

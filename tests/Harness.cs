@@ -22,9 +22,10 @@ namespace Valsara.Tests
         public Form1 Form;
 
         /// <summary>Starts the stand-in with these arguments (none for null) and the connected main window.</summary>
-        public Harness(string ecuArgs = "")
+        public Harness(string ecuArgs = "", string state = null)
         {
             File.Delete(StateFile);
+            if (state != null) File.WriteAllText(StateFile, state);
             if (ecuArgs == null) return;
             StartEcu(ecuArgs);
             Reopen();

@@ -147,11 +147,12 @@ namespace Valsara.Tests
             {
                 h.Get<ComboBox>("comboBoxCyl").SelectedIndex = 3;
                 h.Get<ComboBox>("comboBoxRail").SelectedIndex = 7;
+                h.Get<ComboBox>("comboBoxPower").SelectedIndex = 0;
                 h.Click("buttonCalc");
                 h.Pump(0.5);
                 var calculator = Application.OpenForms.OfType<Calculator>().Single();
                 Assert.Equal("6", calculator.Controls.Find("comboBoxCylCalc", true)[0].Text);
-                Assert.Equal("120 HP", calculator.Controls.Find("labelPowerCalc", true)[0].Text);
+                Assert.Equal("60 HP", calculator.Controls.Find("labelPowerCalc", true)[0].Text);
                 ((Button) calculator.Controls.Find("buttonCalculate", true)[0]).PerformClick();
                 Assert.Equal("Nozzle diameter: 1.5 mm", calculator.Controls.Find("labelCalc", true)[0].Text);
                 calculator.Close();
