@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
@@ -154,7 +155,11 @@ namespace Valsara.Tests
         /// <summary>Clicks a button as a user would, with the tab pages that hold it opened first.</summary>
         public void Click(string button)
         {
-            var control = Get<Button>(button);
+            Click(Get<Button>(button));
+        }
+
+        public void Click(Button control)
+        {
             for (Control c = control; c.Parent != null; c = c.Parent)
                 if (c is TabPage) ((TabControl) c.Parent).SelectedTab = (TabPage) c;
             control.PerformClick();
@@ -166,6 +171,60 @@ namespace Valsara.Tests
             Form?.Dispose();
             if (Ecu != null && !Ecu.HasExited) StopEcu();
             File.Delete(StateFile);
+        }
+    }
+
+    /// <summary>A pseudo-terminal whose other end is the main window's port: the test plays the ECU byte by byte.</summary>
+    public sealed class Pty : IDisposable
+    {
+        [DllImport("libc")] private static extern int posix_openpt(int flags);
+        [DllImport("libc")] private static extern int grantpt(int fd);
+        [DllImport("libc")] private static extern int unlockpt(int fd);
+        [DllImport("libc")] private static extern IntPtr ptsname(int fd);
+        [DllImport("libc")] private static extern IntPtr write(int fd, byte[] buffer, IntPtr count);
+        [DllImport("libc")] private static extern IntPtr read(int fd, byte[] buffer, IntPtr count);
+        [DllImport("libc")] private static extern int close(int fd);
+
+        // O_RDWR | O_NOCTTY | O_NONBLOCK
+        private readonly int master = posix_openpt(0x902);
+        private readonly Harness h;
+
+        public Pty(Harness harness)
+        {
+            h = harness;
+            grantpt(master);
+            unlockpt(master);
+            var port = h.Get<System.IO.Ports.SerialPort>("sp");
+            port.PortName = Marshal.PtrToStringAnsi(ptsname(master));
+            port.Open();
+        }
+
+        /// <summary>Writes the bytes to the port and lets RX_ISR read them.</summary>
+        public void Send(params byte[] bytes)
+        {
+            write(master, bytes, (IntPtr) bytes.Length);
+            Thread.Sleep(50);
+            h.Call("RX_ISR");
+        }
+
+        /// <summary>Sends one packet with its checksum.</summary>
+        public void Packet(byte command, params byte[] data)
+        {
+            var frame = new[] {(byte) 0x55, command, (byte) data.Length}.Concat(data).ToList();
+            frame.Add((byte) ~frame.Skip(1).Aggregate(0, (sum, b) => sum + b));
+            Send(frame.ToArray());
+        }
+
+        public byte[] Read()
+        {
+            Thread.Sleep(50);
+            var buffer = new byte[256];
+            return buffer.Take(Math.Max(0, (int) read(master, buffer, (IntPtr) buffer.Length))).ToArray();
+        }
+
+        public void Dispose()
+        {
+            close(master);
         }
     }
 }

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
-using System.IO.Ports;
 using System.Linq;
-using System.Runtime.InteropServices;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -74,57 +71,37 @@ namespace Valsara.Tests
     /// <summary>Framing through RX_ISR and TX_ISR, with the test at the other end of a pseudo-terminal.</summary>
     public class FramingTests : IDisposable
     {
-        [DllImport("libc")] private static extern int posix_openpt(int flags);
-        [DllImport("libc")] private static extern int grantpt(int fd);
-        [DllImport("libc")] private static extern int unlockpt(int fd);
-        [DllImport("libc")] private static extern IntPtr ptsname(int fd);
-        [DllImport("libc")] private static extern IntPtr write(int fd, byte[] buffer, IntPtr count);
-        [DllImport("libc")] private static extern IntPtr read(int fd, byte[] buffer, IntPtr count);
-        [DllImport("libc")] private static extern int close(int fd);
-
-        private readonly int master;
         private readonly Harness h = new Harness(null);
+        private readonly Pty pty;
 
         public FramingTests()
         {
-            master = posix_openpt(0x102);
-            grantpt(master);
-            unlockpt(master);
             h.Form = new Form1();
-            var port = h.Get<SerialPort>("sp");
-            port.PortName = Marshal.PtrToStringAnsi(ptsname(master));
-            port.Open();
-        }
-
-        private void Send(params byte[] bytes)
-        {
-            write(master, bytes, (IntPtr) bytes.Length);
-            Thread.Sleep(50);
-            h.Call("RX_ISR");
+            pty = new Pty(h);
         }
 
         [Fact]
         public void EscapedSyncByteIsData()
         {
-            Send(0x55, 0x80, 0x02, 0x01, 0x55, 0x55, 0x27);
+            pty.Send(0x55, 0x80, 0x02, 0x01, 0x55, 0x55, 0x27);
             Assert.Equal("85", h.Get<TextBox>("textBoxSV").Text);
         }
 
         [Fact]
         public void BadChecksumIsDropped()
         {
-            Send(0x55, 0x80, 0x02, 0x01, 0x07, 0x74);
+            pty.Send(0x55, 0x80, 0x02, 0x01, 0x07, 0x74);
             Assert.Equal("", h.Get<TextBox>("textBoxSV").Text);
-            Send(0x55, 0x80, 0x02, 0x01, 0x07, 0x75);
+            pty.Send(0x55, 0x80, 0x02, 0x01, 0x07, 0x75);
             Assert.Equal("7", h.Get<TextBox>("textBoxSV").Text);
         }
 
         [Fact]
         public void PacketSplitAcrossReadsIsJoined()
         {
-            Send(0x55, 0x80, 0x02);
+            pty.Send(0x55, 0x80, 0x02);
             Assert.Equal("", h.Get<TextBox>("textBoxSV").Text);
-            Send(0x01, 0x07, 0x75);
+            pty.Send(0x01, 0x07, 0x75);
             Assert.Equal("7", h.Get<TextBox>("textBoxSV").Text);
         }
 
@@ -132,16 +109,13 @@ namespace Valsara.Tests
         public void SendDoublesSyncBytesAndSendsOnlyTheFrameLength()
         {
             h.Call("TX_ISR", new byte[] {0x09, 2, 0x55, 0x33, 0xEE, 0xEE});
-            Thread.Sleep(50);
-            var buffer = new byte[32];
-            int n = (int) read(master, buffer, (IntPtr) buffer.Length);
-            Assert.Equal(new byte[] {0x55, 0x09, 0x02, 0x55, 0x55, 0x33, 0x6C}, buffer.Take(n).ToArray());
+            Assert.Equal(new byte[] {0x55, 0x09, 0x02, 0x55, 0x55, 0x33, 0x6C}, pty.Read());
         }
 
         public void Dispose()
         {
             h.Dispose();
-            close(master);
+            pty.Dispose();
         }
     }
 }
