@@ -2039,7 +2039,9 @@ namespace Valsara
                 }
                 else ShowOBDDisconnected();
             }
-            if (!FL_Connected && --PortWait <= 0)
+            // During an update the ECU is in boot mode and answers nothing else.
+            bool booting = FL_StartBoot && (CounterStartBoot > 0 || CounterCodes > 0 || CounterBoot > 0 || CounterBootV > 0);
+            if (!FL_Connected && !booting && --PortWait <= 0)
             {
                 // The last request went unanswered: the ECU is sought on the next port.
                 if (FL_ReadEE_Koef || !sp.IsOpen) NextPort();
@@ -2741,7 +2743,7 @@ namespace Valsara
         // A ball marks the cell the engine runs in now.
         private void dataGridView1_Paint(object sender, PaintEventArgs e)
         {
-            int column = Math.Min(11, Math.Max(0, RPM/500 - 1));
+            int column = Math.Min(11, Math.Max(0, (RPM + 250)/500 - 1));
             Rectangle cell = dataGridView1.GetCellDisplayRectangle(column, InjBenzin_Old, false);
             if (cell.Width > 0) e.Graphics.FillEllipse(Brushes.Red, cell.X + cell.Width/2 - 5, cell.Y + cell.Height/2 - 5, 10, 10);
         }
@@ -2812,6 +2814,7 @@ namespace Valsara
             byte[] file = System.IO.File.ReadAllBytes(openFileDialogUECU.FileName);
             Array.Copy(file, brarr_Temp, file.Length);
             LenghtArr_Temp = file.Length;
+            progressBarBoot.Maximum = LenghtArr_Temp/64 + 1;
             labelUpdate.Text = "";
             FL_StartBoot = true;
             TX_ISR(Cmd73);

@@ -25,7 +25,7 @@ namespace Valsara.Tests
             return file;
         }
 
-        private static readonly byte[] Image = Enumerable.Range(0, 300).Select(i => (byte) (i*7 + 0x55)).ToArray();
+        private static readonly byte[] Image = Enumerable.Range(0, 3000).Select(i => (byte) (i*7 + 0x55)).ToArray();
 
         private static string Upload(Harness h, byte[] file)
         {
@@ -43,7 +43,7 @@ namespace Valsara.Tests
             {
                 Assert.Equal("Update done", Upload(h, Frw(Image, 0x3C, 7)));
                 Assert.True(h.Get<ProgressBar>("progressBarBoot").Value > 0);
-                var written = ((string) h.State()["firmware"]).Substring(0, 600);
+                var written = ((string) h.State()["firmware"]).Substring(0, 6000);
                 Assert.Equal(BitConverter.ToString(Image).Replace("-", "").ToLower(), written);
                 Assert.True(h.Until(() => h.Get<int>("Cnt_Comm") < 5, 3), "normal work resumed");
             }
