@@ -27,12 +27,17 @@ namespace Valsara.Tests
 
         private static readonly byte[] Image = Enumerable.Range(0, 3000).Select(i => (byte) (i*7 + 0x55)).ToArray();
 
+        /// <summary>Uploads the file through the Update tab; the port must stay the same meanwhile.</summary>
         private static string Upload(Harness h, byte[] file)
         {
             string path = Path.Combine(Path.GetTempPath(), "unit.frw");
             File.WriteAllBytes(path, file);
+            var port = h.Get<System.IO.Ports.SerialPort>("sp");
+            string name = port.PortName;
+            bool stayed = true;
             h.Dialogs(() => h.Click("buttonUpdateOpen"), path);
-            h.Until(() => h.Get<Label>("labelUpdate").Text != "" && h.Get<Label>("labelUpdate").Text != "Uploading", 20);
+            h.Until(() => !(stayed &= port.IsOpen && port.PortName == name) || h.Get<Label>("labelUpdate").Text != "" && h.Get<Label>("labelUpdate").Text != "Uploading", 20);
+            Assert.True(stayed, "the port changed during the update");
             return h.Get<Label>("labelUpdate").Text;
         }
 
