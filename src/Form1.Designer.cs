@@ -2355,7 +2355,7 @@ namespace Valsara {
             trackBarThreeFour.Size = new Size(143, 25);
             trackBarThreeFour.TabIndex = 0;
             trackBarThreeFour.TickStyle = TickStyle.None;
-            trackBarThreeFour.ValueChanged += trackBarThreeFour_ValueChanged;
+            trackBarThreeFour.ValueChanged += trackBarReserve_ValueChanged;
             //
             // labelThreeFour
             //
@@ -2376,7 +2376,7 @@ namespace Valsara {
             trackBarTwoFour.Size = new Size(143, 25);
             trackBarTwoFour.TabIndex = 2;
             trackBarTwoFour.TickStyle = TickStyle.None;
-            trackBarTwoFour.ValueChanged += trackBarTwoFour_ValueChanged;
+            trackBarTwoFour.ValueChanged += trackBarReserve_ValueChanged;
             //
             // labelTwoFour
             //
@@ -2397,7 +2397,7 @@ namespace Valsara {
             trackBarOneFour.Size = new Size(143, 25);
             trackBarOneFour.TabIndex = 4;
             trackBarOneFour.TickStyle = TickStyle.None;
-            trackBarOneFour.ValueChanged += trackBarOneFour_ValueChanged;
+            trackBarOneFour.ValueChanged += trackBarReserve_ValueChanged;
             //
             // labelOneFour
             //

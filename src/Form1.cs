@@ -2395,26 +2395,12 @@ namespace Valsara
             TimerSensorLevel = 5;
         }
 
+        // The four level references go to the ECU together, once the user stops moving them.
         private void trackBarReserve_ValueChanged(object sender, EventArgs e)
         {
             Cmd22[3] = (byte) trackBarReserve.Value;
-            TimerSensorLevel = 5;
-        }
-
-        private void trackBarOneFour_ValueChanged(object sender, EventArgs e)
-        {
             Cmd22[4] = (byte) trackBarOneFour.Value;
-            TimerSensorLevel = 5;
-        }
-
-        private void trackBarTwoFour_ValueChanged(object sender, EventArgs e)
-        {
             Cmd22[5] = (byte) trackBarTwoFour.Value;
-            TimerSensorLevel = 5;
-        }
-
-        private void trackBarThreeFour_ValueChanged(object sender, EventArgs e)
-        {
             Cmd22[6] = (byte) trackBarThreeFour.Value;
             TimerSensorLevel = 5;
         }
@@ -2696,7 +2682,12 @@ namespace Valsara
         // One mode is checked, in both lists alike; a change that is not already DrivingMode is sent.
         private void DrivingMode_ItemCheck(ItemCheckEventArgs e)
         {
-            if (FL_ModeChecking || e.NewValue != CheckState.Checked) return;
+            if (FL_ModeChecking) return;
+            if (e.NewValue != CheckState.Checked)
+            {
+                if (e.Index == DrivingMode) e.NewValue = CheckState.Checked;
+                return;
+            }
             FL_ModeChecking = true;
             for (int i = 0; i < 3; i++)
             {
