@@ -2012,33 +2012,9 @@ namespace Valsara
                 TX_ISR(Cmd72);
                 TimeoutCodes = 10;
             }
-            if (TimeoutOBDVariant > 0 && --TimeoutOBDVariant == 0)
-            {
-                if (--CounterOBDVariant > 0)
-                {
-                    TX_ISR(Cmd62);
-                    TimeoutOBDVariant = 55;
-                }
-                else ShowOBDDisconnected();
-            }
-            if (TimeoutOBDConnect > 0 && --TimeoutOBDConnect == 0)
-            {
-                if (--CounterOBDConnect > 0)
-                {
-                    TX_ISR(Cmd63);
-                    TimeoutOBDConnect = 40;
-                }
-                else ShowOBDDisconnected();
-            }
-            if (TimeoutOBDGetConfig > 0 && --TimeoutOBDGetConfig == 0)
-            {
-                if (--CounterOBDGetConfig > 0)
-                {
-                    TX_ISR(Cmd66);
-                    TimeoutOBDGetConfig = 40;
-                }
-                else ShowOBDDisconnected();
-            }
+            RetryOBD(ref TimeoutOBDVariant, ref CounterOBDVariant, Cmd62, 55);
+            RetryOBD(ref TimeoutOBDConnect, ref CounterOBDConnect, Cmd63, 40);
+            RetryOBD(ref TimeoutOBDGetConfig, ref CounterOBDGetConfig, Cmd66, 40);
             // During an update the ECU is in boot mode and answers nothing else.
             bool booting = FL_StartBoot && (CounterStartBoot > 0 || CounterCodes > 0 || CounterBoot > 0 || CounterBootV > 0);
             if (!FL_Connected && !booting && --PortWait <= 0)
@@ -2074,6 +2050,18 @@ namespace Valsara
                 FL_Refresh_ball = false;
                 dataGridView1.Invalidate();
             }
+        }
+
+        // An OBD request whose answer is late goes again; after the last try the OBD link is shown gone.
+        private void RetryOBD(ref int timeout, ref int counter, byte[] cmd, int wait)
+        {
+            if (timeout <= 0 || --timeout > 0) return;
+            if (--counter > 0)
+            {
+                TX_ISR(cmd);
+                timeout = wait;
+            }
+            else ShowOBDDisconnected();
         }
 
         private void NextPort()
