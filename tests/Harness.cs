@@ -89,6 +89,12 @@ namespace Valsara.Tests
             return (Dictionary<string, object>) new JavaScriptSerializer().DeserializeObject(File.ReadAllText(StateFile));
         }
 
+        /// <summary>A byte of the stand-in's ECU memory, -1 while it has written no state yet.</summary>
+        public int Ee(int address)
+        {
+            return File.Exists(StateFile) ? (int) ((object[]) State()["eeprom"])[address] : -1;
+        }
+
         private static FieldInfo Field(string name)
         {
             return typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);

@@ -13,20 +13,15 @@ namespace Valsara.Tests
             return (int) ((object[]) ((object[]) h.State()["map"])[row])[column];
         }
 
-        private static int Ee(Harness h, int address)
-        {
-            return File.Exists(h.StateFile) ? (int) ((object[]) h.State()["eeprom"])[address] : -1;
-        }
-
         [Fact]
         public void FactorAndDrivingModeReachTheEcu()
         {
             using (var h = new Harness())
             {
                 h.Get<NumericUpDown[]>("numericUpDownArr")[3].Value = 1.35m;
-                Assert.True(h.Until(() => Ee(h, 0x23) == 75, 3));
+                Assert.True(h.Until(() => h.Ee(0x23) == 75, 3));
                 h.Get<CheckedListBox>("checkedListBox3").SetItemChecked(0, true);
-                Assert.True(h.Until(() => Ee(h, 0x1F) == 0, 3));
+                Assert.True(h.Until(() => h.Ee(0x1F) == 0, 3));
                 Assert.Equal(new[] {0}, h.Get<CheckedListBox>("checkedListBox4").CheckedIndices.Cast<int>());
                 Assert.Equal(new[] {0}, h.Get<CheckedListBox>("checkedListBox3").CheckedIndices.Cast<int>());
             }
@@ -78,7 +73,7 @@ namespace Valsara.Tests
                 h.Click("buttonATNext");
                 Assert.True(h.Until(() => h.Get<Label>("labelKoef2").Text == "OK", 40), h.Get<Label>("labelKoef2").Text);
                 var medium = new[] {10, 8, 7, 6, 5, 4, 3, 2, 1, 1, 0, 0, 0, 0, -1, -1};
-                Assert.True(h.Until(() => Enumerable.Range(0, 16).All(i => Ee(h, 0x20 + i) == 65 + medium[i]), 3));
+                Assert.True(h.Until(() => Enumerable.Range(0, 16).All(i => h.Ee(0x20 + i) == 65 + medium[i]), 3));
                 Assert.Equal("Start", h.Get<Button>("buttonSAutoTuning").Text);
                 Assert.True(h.Until(() => h.Get<Label>("labelCurrFuel").Text == "Petrol", 3));
             }

@@ -9,11 +9,6 @@ namespace Valsara.Tests
 {
     public class SettingsTests
     {
-        private static int Ee(Harness h, int address)
-        {
-            return (int) ((object[]) h.State()["eeprom"])[address];
-        }
-
         private static bool Holds(Harness h, string key, int value)
         {
             return File.Exists(h.StateFile) && Convert.ToInt32(h.State()[key]) == value;
@@ -33,8 +28,8 @@ namespace Valsara.Tests
                 h.Get<ComboBox>("comboBoxSensorLevel").SelectedIndex = 5;
                 h.Get<TrackBar>("trackBarTempSwitch").Value = 50;
                 h.Get<TrackBar>("trackBarSelfCleaning").Value = 9;
-                Assert.True(h.Until(() => File.Exists(h.StateFile) && Ee(h, 0x32) == 45 && Holds(h, "rpm_gtop", 2343750/3000)
-                                          && Holds(h, "pph", 5) && Holds(h, "together", 2) && Holds(h, "cable", 2) && Ee(h, 0x09) == 4
+                Assert.True(h.Until(() => File.Exists(h.StateFile) && h.Ee(0x32) == 45 && Holds(h, "rpm_gtop", 2343750/3000)
+                                          && Holds(h, "pph", 5) && Holds(h, "together", 2) && Holds(h, "cable", 2) && h.Ee(0x09) == 4
                                           && ((object[]) h.State()["service"])[3].Equals(9) && ((object[]) h.State()["level"]).SequenceEqual(new object[] {4, 181, 102, 59, 15}), 5));
                 Assert.Equal("Level sensor", h.Get<Button>("cButtonUsingCable").Text);
                 h.Reopen();
@@ -102,11 +97,11 @@ namespace Valsara.Tests
                 var shown = h.Dialogs(() =>
                 {
                     h.Click("buttonLoadECU");
-                    h.Until(() => File.Exists(h.StateFile) && Ee(h, 0x2F) == 85 && Ee(h, 0x0A) == 2, 5);
+                    h.Until(() => File.Exists(h.StateFile) && h.Ee(0x2F) == 85 && h.Ee(0x0A) == 2, 5);
                     h.Pump(1);
                 });
                 Assert.Equal(new[] {"Data loaded"}, shown);
-                Assert.Equal(2, Ee(h, 0x1F));
+                Assert.Equal(2, h.Ee(0x1F));
                 Assert.Equal(0x5F, ((object[]) ((object[]) h.State()["map"])[15])[0]);
             }
         }
