@@ -160,7 +160,7 @@ namespace Valsara
 			// 
 			// openFileDialogUECU
 			// 
-			this.openFileDialogUECU.Filter = "\"Firmware Files(*.frw;)|*.frw\";";
+			this.openFileDialogUECU.Filter = "Firmware Files(*.frw)|*.frw";
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(1016, 741);

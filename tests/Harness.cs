@@ -116,7 +116,7 @@ namespace Valsara.Tests
         }
 
         /// <summary>
-        /// Runs the action while the dialogs it opens are answered: a file dialog picks the file,
+        /// Runs the action while the dialogs it opens are answered: a file dialog picks the file from its folder,
         /// a message box is closed. Returns the message boxes' texts.
         /// </summary>
         public List<string> Dialogs(Action action, string file = null)
@@ -124,6 +124,7 @@ namespace Valsara.Tests
             var texts = new List<string>();
             var timer = new System.Windows.Forms.Timer {Interval = 200};
             var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            bool inFolder = false;
             timer.Tick += (sender, e) =>
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
@@ -135,8 +136,19 @@ namespace Valsara.Tests
                     }
                     else if (open.GetType().Name == "DialogForm" && file != null)
                     {
+                        // As a user does: opens the file's folder, then picks the file from the list that the filter leaves.
                         var dialog = FindDialog(open);
-                        ((ComboBox) typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = file;
+                        var list = (ListView) typeof(FileDialog).GetField("mwfFileView", flags).GetValue(dialog);
+                        var listed = list.Items.Cast<ListViewItem>().FirstOrDefault(item => item.Text == Path.GetFileName(file));
+                        if (listed == null && inFolder)
+                        {
+                            texts.Add("not listed: " + Path.GetFileName(file));
+                            ((Button) typeof(FileDialog).GetField("cancelButton", flags).GetValue(dialog)).PerformClick();
+                            continue;
+                        }
+                        if (listed == null) ((ComboBox) typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = Path.GetDirectoryName(file);
+                        else listed.Selected = true;
+                        inFolder = true;
                         ((Button) typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
                     }
                 }

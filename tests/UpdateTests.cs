@@ -35,7 +35,7 @@ namespace Valsara.Tests
             var port = h.Get<System.IO.Ports.SerialPort>("sp");
             string name = port.PortName;
             bool stayed = true;
-            h.Dialogs(() => h.Click("buttonUpdateOpen"), path);
+            Assert.Empty(h.Dialogs(() => h.Click("buttonUpdateOpen"), path));
             h.Until(() => !(stayed &= port.IsOpen && port.PortName == name) || h.Get<Label>("labelUpdate").Text != "" && h.Get<Label>("labelUpdate").Text != "Uploading", 20);
             Assert.True(stayed, "the port changed during the update");
             return h.Get<Label>("labelUpdate").Text;
