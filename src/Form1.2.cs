@@ -629,11 +629,11 @@ namespace Valsara
             float tempMax;
             tempMin = MinPetrolTime * tempakoef;
             tempMax = MaxPetrolTime * HextoOne(akoefWork[tempIndex]);
-            // On the RPM2 setting without FG, the upper limit is halved. This halves the field in
-            // place, so repeated calls keep shrinking it.
+            float tempHighRange = HighRange;
+            // On the RPM2 setting without FG, the upper limit is halved.
             if ((checkBoxRPM2.CheckState == CheckState.Checked) && (checkBoxFG.CheckState == CheckState.Unchecked))
             {
-                HighRange /= 2;
+                tempHighRange /= 2;
             }
             // An early return leaves the warning text in place of "OK"; the too-rich warning needs
             // all three conditions to hold at once.
@@ -642,7 +642,7 @@ namespace Valsara
                 labelKoef2.Text = Languages[SelLang, 42];
                 return;
             }
-            if (tempMax > HighRange && tempMin > LowRange * 1.15 && tempakoef > 1.15)
+            if (tempMax > tempHighRange && tempMin > LowRange * 1.15 && tempakoef > 1.15)
             {
                 labelKoef2.Text = Languages[SelLang, 43];
                 return;

@@ -265,8 +265,10 @@ namespace Valsara
                                         // RPM_Draw sets X1/Y1, the needle end drawn from the image
                                         // centre.
                                         RPM_Draw((short) RPM);
+                                        Image drawn = pictureBoxRPM.Image;
                                         Image def = Properties.Resources.RPM;
                                         pictureBoxRPM.Image = def;
+                                        drawn.Dispose();
                                         Graphics gh = Graphics.FromImage(pictureBoxRPM.Image);
                                         gh.DrawLine(pen3, X1, Y1, (pictureBoxRPM.Image.Width/2),
                                             (pictureBoxRPM.Image.Height/2));
@@ -404,14 +406,11 @@ namespace Valsara
                                             len = 4;
                                             st += "0";
                                         }
-                                        // A raw value of 255 is shown as "-". Byte 10 is then
-                                        // stored as 0, so PB1_Old holds 0 and the next 255 is
-                                        // treated as a change and rebuilt.
+                                        // A raw value of 255 is shown as "-".
                                         if (RecBufData[10] == 255)
                                         {
                                             len = 1;
                                             st = "-";
-                                            RecBufData[10] = 0;
                                         }
                                         labelPB1.Text = st.Substring(0, len);
                                     }
@@ -456,9 +455,6 @@ namespace Valsara
                                         {
                                             len = 1;
                                             st = "-";
-                                            // A missing PB2 reading is stored as 0x55 in PB2_Old
-                                            // so the next 255 differs and is rebuilt.
-                                            RecBufData[9] = 0x55;
                                         }
                                         labelPB2.Text = st.Substring(0, len);
                                     }
@@ -483,7 +479,6 @@ namespace Valsara
                                         {
                                             len = 1;
                                             st = "-";
-                                            RecBufData[11] = 0;
                                         }
                                         labelPB3.Text = st.Substring(0, len);
                                     }
@@ -561,7 +556,7 @@ namespace Valsara
                                         }
                                     }
                                     // Anzeige Pressureprim
-                                    if (MSGLenght2 >= 17)
+                                    if (MSGLenght2 >= 18)
                                     {
                                         // Byte 17 is multiplied by 0.0196, so 255 reads 5.00 V.
                                         // The padding here uses a comma for the two-decimal case.
@@ -658,10 +653,9 @@ namespace Valsara
                                         if (FL_Temp1) labelTempECU.Text = SetMinMaxTemp(RecBufData[20], abTemp1, atTemp1);
                                         else labelTempECU.Text = SetMinMaxTemp(RecBufData[20], abTemp2, atTemp2);
                                     }
-                                    if (MSGLenght2 >= 22)
+                                    if (MSGLenght2 >= 29)
                                     {
-                                        // Eight per-cylinder times start at byte 21. The loop
-                                        // reads up to byte 28 whenever length is 22 or more.
+                                        // Eight per-cylinder times fill bytes 21 to 28.
                                         for (i = 0; i < 8; i++)
                                         {
                                             labelArrPT[i].Visible = true;
@@ -1848,10 +1842,10 @@ namespace Valsara
                                                 for (m = 0; m < RecBufData[1] - 1; m += 2)
                                                 {
                                                     ErrorsCode = Convert.ToString((RecBufData[m + 3] >> 4) & 0x3);
-                                                    ErrorsCode += Convert.ToString(RecBufData[m + 3] & 0xF);
-                                                    ErrorsCode += Convert.ToString((RecBufData[m + 4] >> 4) & 0xF);
-                                                    ErrorsCode += Convert.ToString(RecBufData[m + 4] & 0xF);
-                                                    if ((ErrorsCode != "0000") && (ErrorsCode != "3151515")) listBoxOBDErrors.Items.Add("P" + ErrorsCode);
+                                                    ErrorsCode += (RecBufData[m + 3] & 0xF).ToString("X");
+                                                    ErrorsCode += ((RecBufData[m + 4] >> 4) & 0xF).ToString("X");
+                                                    ErrorsCode += (RecBufData[m + 4] & 0xF).ToString("X");
+                                                    if ((ErrorsCode != "0000") && (ErrorsCode != "3FFF")) listBoxOBDErrors.Items.Add("P" + ErrorsCode);
                                                     buttonOBD_CLEAR_ERS.Visible = true;
                                                     if (listBoxOBDErrors.Items.Count > 0) listBoxOBDErrors.SelectedIndex = 0;
                                                 }
