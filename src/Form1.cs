@@ -1,4 +1,3 @@
-// Add new function to form1
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -41,14 +40,14 @@ namespace Valsara
             }
             // Cnt_Comm is cleared only by a 0x84 status packet here. Reaching 30 sends Cmd07 once
             // as a nudge.
-            if (Cnt_Comm == 30) TX_ISR(Cmd07); // done
+            if (Cnt_Comm == 30) TX_ISR(Cmd07);
             // At 40, with no status packet since, the link is treated as lost. Cmd06 and Cmd0E are
             // re-sent and the count starts over.
             if (Cnt_Comm == 40)
             {
                 FL_Connected = false;
-                TX_ISR(Cmd06); // done
-                TX_ISR(Cmd0E); // done
+                TX_ISR(Cmd06);
+                TX_ISR(Cmd0E);
                 Cnt_Comm = 0;
             }
             BytesToRead = sp.BytesToRead;
@@ -751,7 +750,7 @@ namespace Valsara
                                         // then asks for the next column.
                                         ReadTable_TimeOut = 40;
                                         Cmd18[2] = 0;
-                                        TX_ISR(Cmd18); // done
+                                        TX_ISR(Cmd18);
                                     }
                                     else if (FL_ReadEE_Koef)
                                     {
@@ -781,7 +780,7 @@ namespace Valsara
                                         FL_ReadEE_Koef = false;
                                         Cmd0A[2] = 0x10;
                                         Cmd0A[3] = 0x30;
-                                        TX_ISR(Cmd0A); // done
+                                        TX_ISR(Cmd0A);
                                     }
                                     else if (MSGLenght2 == 16)
                                     {
@@ -800,52 +799,52 @@ namespace Valsara
                                         if (SwitchoverPress > 127) SwitchoverPress = 127;
                                         DispPressPr();
                                         Timer_PressPr = 0;
-                                        TX_ISR(Cmd03); // done
-                                        TX_ISR(Cmd16); // done
-                                        TX_ISR(Cmd04); // done
+                                        TX_ISR(Cmd03);
+                                        TX_ISR(Cmd16);
+                                        TX_ISR(Cmd04);
                                         Cmd10[2] = 0;
-                                        TX_ISR(Cmd10); // done
-                                        TX_ISR(Cmd06); // done
-                                        TX_ISR(Cmd0E); // done
+                                        TX_ISR(Cmd10);
+                                        TX_ISR(Cmd06);
+                                        TX_ISR(Cmd0E);
                                         Cmd0A[2] = 0x06;
                                         Cmd0A[3] = 0x07;
-                                        TX_ISR(Cmd0A); // done
+                                        TX_ISR(Cmd0A);
                                         FL_Read_Fuel = true;
                                         Cmd1B[2] = 0;
-                                        TX_ISR(Cmd1B); // done
+                                        TX_ISR(Cmd1B);
                                         Cmd1C[2] = 0;
-                                        TX_ISR(Cmd1C); // done
+                                        TX_ISR(Cmd1C);
                                         Cmd1D[2] = 0x00;
                                         Cmd1D[3] = 0x00;
-                                        TX_ISR(Cmd1D); // done
+                                        TX_ISR(Cmd1D);
                                         // 0xFF in byte 2 of Cmd17, Cmd20, Cmd21, Cmd28, Cmd2E and
                                         // Cmd2F is the query value. A 0 in Cmd1B–Cmd1E, Cmd23 and
                                         // others lets the matching reply fill the control once.
                                         Cmd17[2] = 0xff;
-                                        TX_ISR(Cmd17); // done
+                                        TX_ISR(Cmd17);
                                         Cmd1E[2] = 0;
-                                        TX_ISR(Cmd1E); // done
+                                        TX_ISR(Cmd1E);
                                         Cmd20[2] = 0xff;
-                                        TX_ISR(Cmd20); // done
+                                        TX_ISR(Cmd20);
                                         Cmd21[2] = 0xff;
-                                        TX_ISR(Cmd21); // done
+                                        TX_ISR(Cmd21);
                                         Cmd22[2] = 0;
-                                        TX_ISR(Cmd22); // done
+                                        TX_ISR(Cmd22);
                                         Cmd23[2] = 0;
-                                        TX_ISR(Cmd23); // done
+                                        TX_ISR(Cmd23);
                                         Cmd24[2] = 0x00;
                                         Cmd24[3] = 0x00;
-                                        TX_ISR(Cmd24); // done
+                                        TX_ISR(Cmd24);
                                         Cmd25[2] = 0;
-                                        TX_ISR(Cmd25); // done
+                                        TX_ISR(Cmd25);
                                         Cmd26[2] = 0;
-                                        TX_ISR(Cmd26); // done
+                                        TX_ISR(Cmd26);
                                         Cmd27[2] = 0;
-                                        TX_ISR(Cmd27); // done
+                                        TX_ISR(Cmd27);
                                         Cmd28[2] = 0xff;
-                                        TX_ISR(Cmd28); // done
+                                        TX_ISR(Cmd28);
                                         Cmd29[2] = 0x0;
-                                        TX_ISR(Cmd29); // done
+                                        TX_ISR(Cmd29);
                                         Cmd2A[1] = 0x01;
                                         Cmd2A[2] = 0;
                                         TX_ISR(Cmd2A);
@@ -860,11 +859,11 @@ namespace Valsara
                                         TX_ISR(Cmd2F);
                                         Cmd30[2] = 0x00;
                                         Cmd30[3] = 0x00;
-                                        TX_ISR(Cmd30); // done
+                                        TX_ISR(Cmd30);
                                         Cmd31[2] = 0;
-                                        TX_ISR(Cmd31); // done
+                                        TX_ISR(Cmd31);
                                         Cmd32[2] = 0;
-                                        TX_ISR(Cmd32); // done
+                                        TX_ISR(Cmd32);
                                         Start_OBD_CONNECT();
                                     }
                                     break;
@@ -1589,7 +1588,7 @@ namespace Valsara
                                     TempByte2 = Code2;
                                     Cmd72[2] = Code1;
                                     Cmd72[3] = Code2;
-                                    TX_ISR(Cmd72); // done
+                                    TX_ISR(Cmd72);
                                     CounterCodes = 4;
                                     TimeoutCodes = 10;
                                     break;
