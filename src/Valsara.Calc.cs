@@ -212,7 +212,7 @@ namespace Valsara
             comboBoxReducerCalc.Name = "comboBoxReducerCalc";
             comboBoxReducerCalc.Size = new System.Drawing.Size(310, 32);
             comboBoxReducerCalc.TabIndex = 77;
-            comboBoxReducerCalc.SelectedIndexChanged += new System.EventHandler(comboBoxReducerCalc_SelectedIndexChanged_1);
+            comboBoxReducerCalc.SelectedIndexChanged += new System.EventHandler(comboBoxReducerCalc_SelectedIndexChanged);
             buttonReducerCalcM.Font = new System.Drawing.Font("Microsoft Sans Serif", 36f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 204);
             buttonReducerCalcM.Location = new System.Drawing.Point(10, 74);
             buttonReducerCalcM.Name = "buttonReducerCalcM";
@@ -317,8 +317,8 @@ namespace Valsara
             comboBoxRailCalc.Name = "comboBoxRailCalc";
             comboBoxRailCalc.Size = new System.Drawing.Size(310, 32);
             comboBoxRailCalc.TabIndex = 6;
-            base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
-            base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(531, 628);
             Controls.Add(groupBoxRailCalc);
             Controls.Add(labelCalc);
@@ -376,7 +376,7 @@ namespace Valsara
             {
                 comboBoxRailCalc.SelectedIndex = 0;
             }
-            short[] array = new short[]
+            short[] powers = new short[]
             {
                 60,
                 80,
@@ -390,7 +390,7 @@ namespace Valsara
             // filled. Every value here differs from the designer's 50, so the event always fires.
             if (Form1.CBP_SI >= 0)
             {
-                trackBarPowerCalc.Value = array[Form1.CBP_SI];
+                trackBarPowerCalc.Value = powers[Form1.CBP_SI];
             }
             else
             {
@@ -414,17 +414,17 @@ namespace Valsara
             }
             labelCalc.Text = "";
             // The numbers are column indices into the main window's language table.
-            groupBoxCylindersCalc.Text = Form1.Languages[(int)Form1.SelLang, 23];
-            groupBoxPowerCalc.Text = Form1.Languages[(int)Form1.SelLang, 22];
-            groupBoxReducerCalc.Text = Form1.Languages[(int)Form1.SelLang, 173];
-            buttonCalculate.Text = Form1.Languages[(int)Form1.SelLang, 174];
-            checkBoxFGCalc.Text = Form1.Languages[(int)Form1.SelLang, 92];
+            groupBoxCylindersCalc.Text = Form1.Languages[Form1.SelLang, 23];
+            groupBoxPowerCalc.Text = Form1.Languages[Form1.SelLang, 22];
+            groupBoxReducerCalc.Text = Form1.Languages[Form1.SelLang, 173];
+            buttonCalculate.Text = Form1.Languages[Form1.SelLang, 174];
+            checkBoxFGCalc.Text = Form1.Languages[Form1.SelLang, 92];
         }
 
         private void comboBoxCylCalc_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The order must match the cylinder combo items.
-            byte[] array = new byte[]
+            byte[] cylinders = new byte[]
             {
                 3,
                 4,
@@ -434,14 +434,14 @@ namespace Valsara
             };
             if (comboBoxCylCalc.SelectedIndex >= 0)
             {
-                BrCylCalc = array[comboBoxCylCalc.SelectedIndex];
+                BrCylCalc = cylinders[comboBoxCylCalc.SelectedIndex];
             }
         }
 
         private void trackBarPowerCalc_ValueChanged(object sender, EventArgs e)
         {
             PowerCalc = (ushort)trackBarPowerCalc.Value;
-            labelPowerCalc.Text = Convert.ToString(string.Concat(trackBarPowerCalc.Value, " HP"));
+            labelPowerCalc.Text = trackBarPowerCalc.Value + " HP";
         }
 
         private void buttonPowerCalcM_Click(object sender, EventArgs e)
@@ -465,7 +465,7 @@ namespace Valsara
             PressureCalc = (ushort)trackBarReducerCalc.Value;
             // Whole and one-decimal values are padded to two decimals: 200 becomes "2.00" and 150
             // becomes "1.50". The decimal separator follows the current culture.
-            strTemp = Convert.ToString((float)trackBarReducerCalc.Value / 100f);
+            strTemp = Convert.ToString(trackBarReducerCalc.Value / 100f);
             len = strTemp.Length;
             if (len > 4)
             {
@@ -500,11 +500,11 @@ namespace Valsara
             }
         }
 
-        private void comboBoxReducerCalc_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void comboBoxReducerCalc_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Default pressures are in hundredths of a bar, one per reducer item in list order.
             // For example, 150 means 1.50 bar.
-            int[] array = new int[]
+            int[] pressures = new int[]
             {
                 150,
                 130,
@@ -520,13 +520,13 @@ namespace Valsara
             };
             if (comboBoxReducerCalc.SelectedIndex >= 0)
             {
-                trackBarReducerCalc.Value = array[comboBoxReducerCalc.SelectedIndex];
+                trackBarReducerCalc.Value = pressures[comboBoxReducerCalc.SelectedIndex];
             }
         }
 
         private void buttonCalculate_Click(object sender, EventArgs e)
         {
-            float[] array = new float[]
+            float[] cylinderPowerThresholds = new float[]
             {
             15f,
             20f,
@@ -538,7 +538,7 @@ namespace Valsara
             50f,
             200f
             };
-            float[] array2 = new float[]
+            float[] nozzleDiameters = new float[]
             {
             1.4f,
             1.6f,
@@ -552,41 +552,39 @@ namespace Valsara
             };
             // Integer division drops the remainder, so 100 HP on 3 cylinders gives 33 HP per
             // cylinder.
-            PowerCylCalc = (ushort)(PowerCalc / (ushort)BrCylCalc);
-            float num = 0f;
-            float num2 = 0f;
-            byte b = 0;
+            PowerCylCalc = (ushort)(PowerCalc / BrCylCalc);
+            byte step = 0;
             // The loop finds the first threshold at or above the per-cylinder power. Power peaks
             // at 350 HP on 3 cylinders, which is 116, so the final 200 entry always stops the
             // loop. Example: 100 HP on 4 cylinders gives 25, which stops at index 2 for a base of
             // 1.8 mm.
-            while ((int)PowerCylCalc > array[(int)b])
+            while (PowerCylCalc > cylinderPowerThresholds[step])
             {
-                b += 1;
+                step += 1;
             }
-            num = array2[(int)b];
+            float diameter = nozzleDiameters[step];
             // Reducer pressure is in hundredths of a bar, and 1.50 bar is neutral. Lower pressure
             // widens the nozzle and higher pressure narrows it. Example: 130 gives 0.20 * 0.67 =
             // 0.134, so 1.8 becomes 1.934, which rounds to 1.9.
-            num2 = (float)(150 - trackBarReducerCalc.Value) / 100f;
-            num2 *= 0.67f;
-            num += num2;
-            num = (float)Math.Round(num, 1);
+            float pressureCorrection = (150 - trackBarReducerCalc.Value) / 100f;
+            pressureCorrection *= 0.67f;
+            diameter += pressureCorrection;
+            diameter = (float)Math.Round(diameter, 1);
             // The half-speed reduction applies only when full-group injection is off.
             if (checkBoxRPM2Calc.CheckState == CheckState.Checked && checkBoxFGCalc.CheckState == CheckState.Unchecked)
             {
-                num -= 0.2f;
+                diameter -= 0.2f;
             }
             // Index 7 is "DELTA 3 Ohm". The 1.5 mm floor applies only in this branch.
             if (comboBoxRailCalc.SelectedIndex == 7)
             {
-                num -= 0.4f;
-                if ((double)num < 1.5)
+                diameter -= 0.4f;
+                if (diameter < 1.5)
                 {
-                    num = 1.5f;
+                    diameter = 1.5f;
                 }
             }
-            labelCalc.Text = Form1.Languages[(int)Form1.SelLang, 175] + Convert.ToString(num) + " mm";
+            labelCalc.Text = Form1.Languages[Form1.SelLang, 175] + Convert.ToString(diameter) + " mm";
         }
     }
 }
