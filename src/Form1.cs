@@ -28,7 +28,6 @@ namespace Valsara
             int i, j, k, m, cc, index;
             byte MyByte;
             uint MyDword;
-            bool Check;
             byte Crafti, CraftiV;
             uint CRC1, CRC2;
             double PB1_f, PB2_f, PB3_f;
@@ -140,7 +139,6 @@ namespace Valsara
                         case 4:
                             // 5. Get CRC and Check
                             CRCR = (byte) ~CRCR;
-                            CRCR = CRCR;
                             if (CRCR == x) DataRdy = true;
                             else DataRdy = false; //05.10.05   		
                             // A bad checksum drops the packet silently. rrr stays at 4, so
@@ -173,7 +171,7 @@ namespace Valsara
                                     {
                                         FL_Load = false; 
                                         TimeOutLoad = 0;
-                                        MessageBox.Show(Languages[(int) SelLang, 82]);
+                                        MessageBox.Show(Languages[SelLang, 82]);
                                     }
                                     break;
                                 case 0x84:
@@ -233,8 +231,7 @@ namespace Valsara
                                     {
                                         LXn = 0;
                                         LXo = 0;
-                                        Image myimage = Properties.Resources.Lambda;
-                                        pictureBoxLambda.Image = myimage;
+                                        pictureBoxLambda.Image = Properties.Resources.Lambda;
                                     }
                                     LYn = Lambda;
                                     // A zero value is drawn one pixel above the bottom so it stays
@@ -265,8 +262,7 @@ namespace Valsara
                                         // centre.
                                         RPM_Draw((short) RPM);
                                         Image drawn = pictureBoxRPM.Image;
-                                        Image def = Properties.Resources.RPM;
-                                        pictureBoxRPM.Image = def;
+                                        pictureBoxRPM.Image = Properties.Resources.RPM;
                                         drawn.Dispose();
                                         Graphics gh = Graphics.FromImage(pictureBoxRPM.Image);
                                         gh.DrawLine(pen3, X1, Y1, (pictureBoxRPM.Image.Width/2),
@@ -324,7 +320,7 @@ namespace Valsara
                                     //Fuel Type
                                     if ((RecBufData[6] & 3) == 0)
                                     {
-                                        labelCurrFuel.Text = Languages[(int) SelLang, 11];
+                                        labelCurrFuel.Text = Languages[SelLang, 11];
                                         labelCurrFuel.ForeColor = Color.Red;
                                         pictureBoxBENZIN.Visible = true;
                                         pictureBoxLPG.Visible = false;
@@ -340,7 +336,7 @@ namespace Valsara
                                         // blink.
                                         if ((RecBufData[6] & 2) == 0)
                                         {
-                                            labelCurrFuel.Text = Languages[(int) SelLang, 11];
+                                            labelCurrFuel.Text = Languages[SelLang, 11];
                                             labelCurrFuel.ForeColor = Color.Red;
                                             pictureBoxBENZIN.Visible = true;
                                             if ((br1 & 4) == 0) pictureBoxLPG.Visible = false;
@@ -348,7 +344,7 @@ namespace Valsara
                                         }
                                         else
                                         {
-                                            labelCurrFuel.Text = Languages[(int) SelLang, 10];
+                                            labelCurrFuel.Text = Languages[SelLang, 10];
                                             labelCurrFuel.ForeColor = Color.Lime;
                                             pictureBoxBENZIN.Visible = false;
                                             pictureBoxLPG.Visible = true;
@@ -377,7 +373,7 @@ namespace Valsara
                                     {
                                         // The warning text follows bit 3 of Timer1_Sec, so it
                                         // flashes while the flag stays set.
-                                        if ((Timer1_Sec & (byte) 0x0008) == 0) label_LowPr.Text = Languages[(int) SelLang, 55];
+                                        if ((Timer1_Sec & 0x0008) == 0) label_LowPr.Text = Languages[SelLang, 55];
                                         else label_LowPr.Text = "";
                                     }
                                     // Pressure
@@ -570,7 +566,7 @@ namespace Valsara
                                     {
                                         // The low three bits give the level step 0–5. Step 1
                                         // blinks the first lamp using bit 2 of br1.
-                                        cc = (byte) (RecBufData[18] & 0x07);
+                                        cc = RecBufData[18] & 0x07;
                                         switch (cc)
                                         {
                                             case 0:
@@ -613,7 +609,7 @@ namespace Valsara
                                         }
                                         // The top two bits select which of the gas and petrol
                                         // level lamps are lit. In case 3 the gas lamp blinks.
-                                        cc = (byte) (RecBufData[18] >> 6);
+                                        cc = RecBufData[18] >> 6;
                                         switch (cc)
                                         {
                                             case 0:
@@ -770,7 +766,7 @@ namespace Valsara
                                             // inverted as 255 minus its value.
                                             if (RecBufData[cc + 1] > 191) RecBufData[cc + 1] = 191;
                                             akoefWork[cc] = RecBufData[cc + 1];
-                                            numericUpDownArr[cc].Value = (decimal) (float) HextoOne(akoefWork[cc]);
+                                            numericUpDownArr[cc].Value = (decimal) HextoOne(akoefWork[cc]);
                                             if (cc == 0) vScrollBar1.Value = 255 - akoefWork[0];
                                         }
                                         checkedListBox4.SetItemCheckState(DrivingMode, CheckState.Checked);
@@ -900,7 +896,7 @@ namespace Valsara
                                     HWVers = RecBufData[0];
                                     SWVers = RecBufData[1];
                                     BrCyl_V = RecBufData[2];
-                                    toolTip2.SetToolTip(textBox7, Languages[(int) SelLang, 54] + " " + Convert.ToString(BrCyl_V));
+                                    toolTip2.SetToolTip(textBox7, Languages[SelLang, 54] + " " + Convert.ToString(BrCyl_V));
                                     //-------RecBufData[4] не используется
                                     if (SWVers > 0x40)
                                     {
@@ -1282,26 +1278,25 @@ namespace Valsara
                                     break;
                                 case 0x9F: // Countres
                                     groupBoxCounters.Visible = true;
-                                    MyDword = 0;
                                     // Counters are little-endian. Three-byte values are minutes,
                                     // so 125 shows "2 h  5 min". The injection count is four
                                     // bytes.
-                                    MyDword = (uint) RecBufData[0];
+                                    MyDword = RecBufData[0];
                                     MyDword += (uint) RecBufData[1] << 8;
                                     MyDword += (uint) RecBufData[2] << 16;
                                     labelWTPVal.Text = Convert.ToString(MyDword/60) + " h  ";
                                     labelWTPVal.Text += Convert.ToString(MyDword%60) + " min";
-                                    MyDword = (uint) RecBufData[3];
+                                    MyDword = RecBufData[3];
                                     MyDword += (uint) RecBufData[4] << 8;
                                     MyDword += (uint) RecBufData[5] << 16;
                                     labelWTGVal.Text = Convert.ToString(MyDword/60) + " h  ";
                                     labelWTGVal.Text += Convert.ToString(MyDword%60) + " min";
-                                    MyDword = (uint) RecBufData[6];
+                                    MyDword = RecBufData[6];
                                     MyDword += (uint) RecBufData[7] << 8;
                                     MyDword += (uint) RecBufData[8] << 16;
                                     MyDword += (uint) RecBufData[9] << 24;
                                     labelBrInjVal.Text = Convert.ToString(MyDword) + " cycles";
-                                    MyDword = (uint) RecBufData[10];
+                                    MyDword = RecBufData[10];
                                     MyDword += (uint) RecBufData[11] << 8;
                                     MyDword += (uint) RecBufData[12] << 16;
                                     labelMinGasLSVal.Text = Convert.ToString(MyDword/60) + " h  ";
@@ -1323,12 +1318,12 @@ namespace Valsara
                                     // 1000 hours, before conversion to hours.
                                     if (MyDword > 60000) MyDword = 60000;
                                     trackBarHtoS.Value = (int) (MyDword/60);
-                                    if (trackBarHtoS.Value == trackBarHtoS.Minimum) labelHtoS.Text = Languages[(int) SelLang, 95];
-                                    else labelHtoS.Text = Convert.ToString(trackBarHtoS.Value + " Hour");
+                                    if (trackBarHtoS.Value == trackBarHtoS.Minimum) labelHtoS.Text = Languages[SelLang, 95];
+                                    else labelHtoS.Text = trackBarHtoS.Value + " Hour";
                                     trackBarSelfCleaning.Value = RecBufData[3];
                                     if (trackBarSelfCleaning.Value == trackBarSelfCleaning.Minimum)
-                                        labelSelfCleaning.Text = Languages[(int) SelLang, 95];
-                                    else labelSelfCleaning.Text = Convert.ToString(trackBarSelfCleaning.Value + " Min.");
+                                        labelSelfCleaning.Text = Languages[SelLang, 95];
+                                    else labelSelfCleaning.Text = trackBarSelfCleaning.Value + " Min.";
                                     Timer_HtoS = 0;
                                     Cmd2B[1] = 0x05;
                                     Cmd2B[2] = 0x01;
@@ -1360,7 +1355,7 @@ namespace Valsara
                                     }
                                     labelMinGASTime.Text = st.Substring(0, len) + " ms";
                                     if (trackBarMinGASTime.Value == trackBarMinGASTime.Minimum)
-                                        labelMinGASTime.Text = Languages[(int) SelLang, 95];
+                                        labelMinGASTime.Text = Languages[SelLang, 95];
                                     Cmd2E[2] = (byte) trackBarMinGASTime.Value;
                                     break;
                                 case 0xA4:
@@ -1373,7 +1368,7 @@ namespace Valsara
                                     if (TempTemp >= 60)
                                     {
                                         TempTemp = 60;
-                                        labelIgnGAS.Text = Languages[(int) SelLang, 95];
+                                        labelIgnGAS.Text = Languages[SelLang, 95];
                                     }
                                     trackBarIgnGAS.Value = (byte) TempTemp;
                                     Timer_IgnGAS = 0;
@@ -1421,17 +1416,17 @@ namespace Valsara
                                     if (RecBufData[0] == 2)
                                     {
                                         UsingCable = 1;
-                                        cButtonUsingCable.Text = Languages[(int) SelLang, 184];
+                                        cButtonUsingCable.Text = Languages[SelLang, 184];
                                     }
                                     if (RecBufData[0] == 1)
                                     {
                                         UsingCable = 0;
-                                        cButtonUsingCable.Text = Languages[(int) SelLang, 183];
+                                        cButtonUsingCable.Text = Languages[SelLang, 183];
                                     }
                                     break;
                                 case 0xF0: // Boot
                                     CounterBoot = 0;
-                                    labelUpdate.Text = Languages[(int) SelLang, 131];
+                                    labelUpdate.Text = Languages[SelLang, 131];
                                     // Firmware upload acknowledge. The reply address is decoded
                                     // with the current key and must equal CurPtr plus 0x0800
                                     // before the next 64-byte block is sent. Any other address
@@ -1461,7 +1456,7 @@ namespace Valsara
                                             CurPtr += 64;
                                             CounterBoot = 4;
                                             SendBlockEEPROM();
-                                            progressBarBoot.Value = (int) (CurPtr/64);
+                                            progressBarBoot.Value = CurPtr/64;
                                             CounterTemp++;
                                         }
                                     }
@@ -1483,9 +1478,8 @@ namespace Valsara
                                     // and upload mode is left with Cmd74.
                                     if (CurPtrV + 63 >= EndPtr)
                                     {
-                                        Check = CompareArr();
-                                        if (Check) labelUpdate.Text = Languages[(int) SelLang, 127];
-                                        else labelUpdate.Text = Languages[(int) SelLang, 128];
+                                        if (CompareArr()) labelUpdate.Text = Languages[SelLang, 127];
+                                        else labelUpdate.Text = Languages[SelLang, 128];
                                         TX_ISR(Cmd74);
                                     }
                                     else
@@ -1495,7 +1489,7 @@ namespace Valsara
                                             CurPtrV += 64;
                                             CounterBootV = 4;
                                             ReadBlockEEPROM();
-                                            progressBarBoot.Value = (int) (CurPtrV/64);
+                                            progressBarBoot.Value = CurPtrV/64;
                                             CounterTemp++;
                                         }
                                     }
@@ -1523,7 +1517,7 @@ namespace Valsara
                                     // aborted.
                                     if (RecBufData[1] != brarr_Temp[LenghtArr_Temp - 16 + 4])
                                     {
-                                        labelUpdate.Text = Languages[(int) SelLang, 129];
+                                        labelUpdate.Text = Languages[SelLang, 129];
                                         TX_ISR(Cmd74);
                                         FL_StartBoot = false;
                                         break;
@@ -1551,7 +1545,7 @@ namespace Valsara
                                     CRC2 += brarr_Temp[LenghtArr_Temp - 16];
                                     if (CRC1 != CRC2)
                                     {
-                                        labelUpdate.Text = Languages[(int) SelLang, 130];
+                                        labelUpdate.Text = Languages[SelLang, 130];
                                         TX_ISR(Cmd74);
                                         FL_StartBoot = false;
                                         break;
@@ -1611,7 +1605,7 @@ namespace Valsara
                                                 // found.
                                                 if (RecBufData[2] == 0) //OBD не подключен
                                                 {
-                                                    labelOBD.Text = Languages[(int) SelLang, 136];
+                                                    labelOBD.Text = Languages[SelLang, 136];
                                                     FL_OBD_Connected = false;
                                                 }
                                                 else
@@ -1709,7 +1703,7 @@ namespace Valsara
                                                     //если не подключено то переходим на обычное сканирование протокола если активно читаем его варианты
                                                     if (FL_OBD_VARIANT_Scan)
                                                     {
-                                                        labelOBD.Text = Languages[(int) SelLang, 136];
+                                                        labelOBD.Text = Languages[SelLang, 136];
                                                         FL_OBD_Connected = false;
                                                     }
                                                     else
@@ -1762,9 +1756,9 @@ namespace Valsara
                                                         Mask_OBD_support |= (ushort) (1 << i);
                                                     }
                                                 }
-                                                buttonArrOBD[i].Text = Languages[(int) SelLang, 167];
+                                                buttonArrOBD[i].Text = Languages[SelLang, 167];
                                             }
-                                            labelOBD.Text = Languages[(int) SelLang, 137];
+                                            labelOBD.Text = Languages[SelLang, 137];
                                             labelOBD.ForeColor = Color.Green;
                                             buttonOBD_READ_ERS.Visible = true;
                                             Mask_OBD_config &= Mask_OBD_support;
@@ -1775,7 +1769,6 @@ namespace Valsara
                                             // OBD_AV_SET_Mask, in bit order. Each one is a length
                                             // byte followed by that many big-endian bytes.
                                             index = 2;
-                                            MyByte = 0;
                                             for (i = 0; i < 10; i++)
                                             {
                                                 if ((OBD_AV_SET_Mask & (1 << i)) != 0)
@@ -1851,7 +1844,7 @@ namespace Valsara
                                             }
                                             else
                                             {
-                                                textBoxOBDErrorsDescription.Text = Languages[(int) SelLang, 138];
+                                                textBoxOBDErrorsDescription.Text = Languages[SelLang, 138];
                                             }
                                             break;
                                         case 0x88:
@@ -1886,7 +1879,7 @@ namespace Valsara
                                                     if (RecBufData[2] == 0x08)
                                                     {
                                                         textBoxOBDErrorsDescription2.Text =
-                                                            Languages[(int) SelLang, 177];
+                                                            Languages[SelLang, 177];
                                                     }
                                                     break;
                                             }
@@ -2395,13 +2388,13 @@ namespace Valsara
 
         private void trackBarHtoS_ValueChanged(object sender, EventArgs e)
         {
-            labelHtoS.Text = trackBarHtoS.Value == trackBarHtoS.Minimum ? Languages[SelLang, 95] : Convert.ToString(trackBarHtoS.Value + " Hour");
+            labelHtoS.Text = trackBarHtoS.Value == trackBarHtoS.Minimum ? Languages[SelLang, 95] : trackBarHtoS.Value + " Hour";
             SetHtoS();
         }
 
         private void trackBarSelfCleaning_ValueChanged(object sender, EventArgs e)
         {
-            labelSelfCleaning.Text = trackBarSelfCleaning.Value == trackBarSelfCleaning.Minimum ? Languages[SelLang, 95] : Convert.ToString(trackBarSelfCleaning.Value + " Min.");
+            labelSelfCleaning.Text = trackBarSelfCleaning.Value == trackBarSelfCleaning.Minimum ? Languages[SelLang, 95] : trackBarSelfCleaning.Value + " Min.";
             SetHtoS();
         }
 
