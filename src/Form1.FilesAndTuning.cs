@@ -33,203 +33,199 @@ namespace Valsara
             {
                 try
                 {
-                    // The reader is opened but never read; the file content comes from
-                    // ReadAllLines. Any missing line or parse error lands in the outer catch.
-                    using (StreamReader file = new StreamReader(openFileDialogAD.FileName))
+                    // Any missing line or parse error lands in the catch.
+                    string[] lines = File.ReadAllLines(openFileDialogAD.FileName);
+
+                    byte tempDcold;
+                    tempDcold = byte.Parse(lines[0], NumberStyles.Integer);
+                    if (tempDcold > 100)
                     {
-                        string[] lines = File.ReadAllLines(openFileDialogAD.FileName);
-
-                        byte tempDcold;
-                        tempDcold = byte.Parse(lines[0], NumberStyles.Integer);
-                        if (tempDcold > 100)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempDwarm;
-                        tempDwarm = byte.Parse(lines[1], NumberStyles.Integer);
-                        if (tempDwarm > 100)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempPress;
-                        tempPress = byte.Parse(lines[2], NumberStyles.Integer);
-                        if (tempPress > 127 || tempPress < 1)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempTemp;
-                        tempTemp = byte.Parse(lines[3], NumberStyles.Integer);
-                        if (tempTemp > 100)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempSensor;
-                        tempSensor = byte.Parse(lines[4], NumberStyles.Integer);
-                        if (tempSensor > 8 || tempSensor < 1)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempFuelType;
-                        tempFuelType = byte.Parse(lines[5], NumberStyles.Integer);
-                        if (tempFuelType > 1)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempPower;
-                        tempPower = byte.Parse(lines[6], NumberStyles.Integer);
-                        if (tempPower > 6)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempCyl;
-                        tempCyl = byte.Parse(lines[7], NumberStyles.Integer);
-                        // This uses fixed bounds, unlike the vehicle loader, which bounds power
-                        // and cylinders by the combo box item counts.
-                        if (tempCyl > 4)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempMode;
-                        tempMode = byte.Parse(lines[8], NumberStyles.Integer);
-                        if (tempMode > 2)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte[] tempcoefWork = new byte[16];
-                        for (int i = 0; i < 16; i++)
-                        {
-                            tempcoefWork[i] = byte.Parse(lines[i + 9], NumberStyles.Integer);
-                            // Factors above 191 are rejected; 191 is also the ceiling the tuning
-                            // steps respect.
-                            if (tempcoefWork[i] > 191)
-                            {
-                                Show_Error_File();
-                                return;
-                            }
-                        }
-
-                        // The map is optional: a file with 38 lines or fewer keeps the current
-                        // MAPTable.
-                        if (lines.Length > 38)
-                        {
-                            byte[,] tempmapTable = new byte[16, 12];
-                            for (int i16 = 0; i16 < 16; i16++)
-                            {
-                                string str16 = lines[i16 + 38];
-                                // Each row holds 12 two-digit hex bytes. A bad or short pair
-                                // becomes 0 instead of rejecting the file.
-                                for (int i2 = 0; i2 < 24; i2 += 2)
-                                {
-                                    byte tempBuf;
-                                    try
-                                    {
-                                        tempBuf = byte.Parse(str16.Substring(i2, 2), NumberStyles.HexNumber);
-                                    }
-                                    catch
-                                    {
-                                        tempBuf = 0;
-                                    }
-                                    tempmapTable[i16, i2 / 2] = tempBuf;
-                                }
-                            }
-
-                            for (int i16 = 0; i16 < 16; i16++)
-                            {
-                                for (int i = 0; i < 12; i++)
-                                {
-                                    MAPTable[i16, i] = tempmapTable[i16, i];
-                                }
-                            }
-                            FillMyGrid();
-                        }
-
-                        Dcold = tempDcold;
-                        Dwarm = tempDwarm;
-                        DispDcoldDwarm();
-                        Timer_DcoldDwarm = 0;
-
-                        SwitchoverPress = tempPress;
-                        DispPressPr();
-                        Timer_PressPr = 0;
-
-                        SwitchoverTemp = tempTemp;
-                        trackBarTempSwitch.Value = SwitchoverTemp;
-                        labelTempPr.Text = Convert.ToString(SwitchoverTemp) + "°C";
-                        // The suppress flag is raised only after the track bar is set, so only the
-                        // sensor selection below is kept from sending.
-                        FL_DontSend_Temp = true;
-
-                        Curr_Sensor = tempSensor;
-                        // The sensor number is 1-based, so TempSensorArr is indexed with -1.
-                        comboBoxTempS.SelectedItem = TempSensorArr[Curr_Sensor - 1];
-                        FL_DontSend_Temp = false;
-
-                        FL_DontSend_Fuel = true;
-                        comboBoxFuelType.SelectedIndex = tempFuelType;
-                        FL_DontSend_Fuel = false;
-
-                        comboBoxPower.SelectedIndex = tempPower;
-                        comboBoxCyl.SelectedIndex = tempCyl;
-                        DrivingMode = tempMode;
-                        // The send flag is held off while the 16 controls are filled, then enabled
-                        // once the map checkboxes are set.
-                        FL_MustCalcKoef = true;
-                        FL_MustSendKoef = false;
-
-                        for (int i = 0; i < 16; i++)
-                        {
-                            akoefWork[i] = tempcoefWork[i];
-                            numericUpDownArr[i].Value = (decimal)HextoOne(akoefWork[i]);
-                        }
-                        FL_DontSend_MAP = true;
-                        checkedListBox3.SetItemCheckState(0, CheckState.Unchecked);
-                        checkedListBox3.SetItemCheckState(1, CheckState.Unchecked);
-                        checkedListBox3.SetItemCheckState(2, CheckState.Unchecked);
-                        checkedListBox4.SetItemCheckState(0, CheckState.Unchecked);
-                        checkedListBox4.SetItemCheckState(1, CheckState.Unchecked);
-                        checkedListBox4.SetItemCheckState(2, CheckState.Unchecked);
-                        // Both lists show the single active driving mode, 0 to 2, with MAP sending
-                        // suppressed during the change.
-                        checkedListBox4.SetItemCheckState(DrivingMode, CheckState.Checked);
-                        checkedListBox3.SetItemCheckState(DrivingMode, CheckState.Checked);
-                        FL_DontSend_MAP = false;
-
-                        FL_MustCalcKoef = true;
-                        FL_MustSendKoef = true;
-
-                        textBoxAutomobile.Text = lines[25];
-                        textBoxModel.Text = lines[26];
-                        textBoxEngineType.Text = lines[27];
-                        comboBoxYear.Text = lines[28];
-                        comboBoxNozzles.Text = lines[29];
-                        comboBoxReducer.Text = lines[30];
-                        comboBoxRail.Text = lines[31];
-                        textBoxCustomerName.Text = lines[32];
-                        textBoxCarNumber.Text = lines[33];
-                        textBoxEngineNumber.Text = lines[34];
-                        textBoxKm.Text = lines[35];
-                        dateTimePicker1.Text = lines[36];
-                        textBoxAddInfo.Text = lines[37];
-                        buttonLoadECU.Visible = true;
+                        Show_Error_File();
+                        return;
                     }
+
+                    byte tempDwarm;
+                    tempDwarm = byte.Parse(lines[1], NumberStyles.Integer);
+                    if (tempDwarm > 100)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempPress;
+                    tempPress = byte.Parse(lines[2], NumberStyles.Integer);
+                    if (tempPress > 127 || tempPress < 1)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempTemp;
+                    tempTemp = byte.Parse(lines[3], NumberStyles.Integer);
+                    if (tempTemp > 100)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempSensor;
+                    tempSensor = byte.Parse(lines[4], NumberStyles.Integer);
+                    if (tempSensor > 8 || tempSensor < 1)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempFuelType;
+                    tempFuelType = byte.Parse(lines[5], NumberStyles.Integer);
+                    if (tempFuelType > 1)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempPower;
+                    tempPower = byte.Parse(lines[6], NumberStyles.Integer);
+                    if (tempPower > 6)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempCyl;
+                    tempCyl = byte.Parse(lines[7], NumberStyles.Integer);
+                    // This uses fixed bounds, unlike the vehicle loader, which bounds power
+                    // and cylinders by the combo box item counts.
+                    if (tempCyl > 4)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempMode;
+                    tempMode = byte.Parse(lines[8], NumberStyles.Integer);
+                    if (tempMode > 2)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte[] tempcoefWork = new byte[16];
+                    for (int i = 0; i < 16; i++)
+                    {
+                        tempcoefWork[i] = byte.Parse(lines[i + 9], NumberStyles.Integer);
+                        // Factors above 191 are rejected; 191 is also the ceiling the tuning
+                        // steps respect.
+                        if (tempcoefWork[i] > 191)
+                        {
+                            Show_Error_File();
+                            return;
+                        }
+                    }
+
+                    // The map is optional: a file with 38 lines or fewer keeps the current
+                    // MAPTable.
+                    if (lines.Length > 38)
+                    {
+                        byte[,] tempmapTable = new byte[16, 12];
+                        for (int i16 = 0; i16 < 16; i16++)
+                        {
+                            string str16 = lines[i16 + 38];
+                            // Each row holds 12 two-digit hex bytes. A bad or short pair
+                            // becomes 0 instead of rejecting the file.
+                            for (int i2 = 0; i2 < 24; i2 += 2)
+                            {
+                                byte tempBuf;
+                                try
+                                {
+                                    tempBuf = byte.Parse(str16.Substring(i2, 2), NumberStyles.HexNumber);
+                                }
+                                catch
+                                {
+                                    tempBuf = 0;
+                                }
+                                tempmapTable[i16, i2 / 2] = tempBuf;
+                            }
+                        }
+
+                        for (int i16 = 0; i16 < 16; i16++)
+                        {
+                            for (int i = 0; i < 12; i++)
+                            {
+                                MAPTable[i16, i] = tempmapTable[i16, i];
+                            }
+                        }
+                        FillMyGrid();
+                    }
+
+                    Dcold = tempDcold;
+                    Dwarm = tempDwarm;
+                    DispDcoldDwarm();
+                    Timer_DcoldDwarm = 0;
+
+                    SwitchoverPress = tempPress;
+                    DispPressPr();
+                    Timer_PressPr = 0;
+
+                    SwitchoverTemp = tempTemp;
+                    trackBarTempSwitch.Value = SwitchoverTemp;
+                    labelTempPr.Text = Convert.ToString(SwitchoverTemp) + "°C";
+                    // The suppress flag is raised only after the track bar is set, so only the
+                    // sensor selection below is kept from sending.
+                    FL_DontSend_Temp = true;
+
+                    Curr_Sensor = tempSensor;
+                    // The sensor number is 1-based, so TempSensorArr is indexed with -1.
+                    comboBoxTempS.SelectedItem = TempSensorArr[Curr_Sensor - 1];
+                    FL_DontSend_Temp = false;
+
+                    FL_DontSend_Fuel = true;
+                    comboBoxFuelType.SelectedIndex = tempFuelType;
+                    FL_DontSend_Fuel = false;
+
+                    comboBoxPower.SelectedIndex = tempPower;
+                    comboBoxCyl.SelectedIndex = tempCyl;
+                    DrivingMode = tempMode;
+                    // The send flag is held off while the 16 controls are filled, then enabled
+                    // once the map checkboxes are set.
+                    FL_MustCalcKoef = true;
+                    FL_MustSendKoef = false;
+
+                    for (int i = 0; i < 16; i++)
+                    {
+                        akoefWork[i] = tempcoefWork[i];
+                        numericUpDownArr[i].Value = (decimal)HextoOne(akoefWork[i]);
+                    }
+                    FL_DontSend_MAP = true;
+                    checkedListBox3.SetItemCheckState(0, CheckState.Unchecked);
+                    checkedListBox3.SetItemCheckState(1, CheckState.Unchecked);
+                    checkedListBox3.SetItemCheckState(2, CheckState.Unchecked);
+                    checkedListBox4.SetItemCheckState(0, CheckState.Unchecked);
+                    checkedListBox4.SetItemCheckState(1, CheckState.Unchecked);
+                    checkedListBox4.SetItemCheckState(2, CheckState.Unchecked);
+                    // Both lists show the single active driving mode, 0 to 2, with MAP sending
+                    // suppressed during the change.
+                    checkedListBox4.SetItemCheckState(DrivingMode, CheckState.Checked);
+                    checkedListBox3.SetItemCheckState(DrivingMode, CheckState.Checked);
+                    FL_DontSend_MAP = false;
+
+                    FL_MustCalcKoef = true;
+                    FL_MustSendKoef = true;
+
+                    textBoxAutomobile.Text = lines[25];
+                    textBoxModel.Text = lines[26];
+                    textBoxEngineType.Text = lines[27];
+                    comboBoxYear.Text = lines[28];
+                    comboBoxNozzles.Text = lines[29];
+                    comboBoxReducer.Text = lines[30];
+                    comboBoxRail.Text = lines[31];
+                    textBoxCustomerName.Text = lines[32];
+                    textBoxCarNumber.Text = lines[33];
+                    textBoxEngineNumber.Text = lines[34];
+                    textBoxKm.Text = lines[35];
+                    dateTimePicker1.Text = lines[36];
+                    textBoxAddInfo.Text = lines[37];
+                    buttonLoadECU.Visible = true;
                 }
                 catch
                 {
@@ -266,183 +262,180 @@ namespace Valsara
             {
                 try
                 {
-                    using (StreamReader file = new StreamReader(openFileDialogAD.FileName))
+                    string[] lines = File.ReadAllLines(openFileDialogAD.FileName);
+
+                    byte tempDcold;
+                    tempDcold = byte.Parse(lines[0], NumberStyles.Integer);
+                    if (tempDcold > 100)
                     {
-                        string[] lines = File.ReadAllLines(openFileDialogAD.FileName);
-
-                        byte tempDcold;
-                        tempDcold = byte.Parse(lines[0], NumberStyles.Integer);
-                        if (tempDcold > 100)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempDwarm;
-                        tempDwarm = byte.Parse(lines[1], NumberStyles.Integer);
-                        if (tempDwarm > 100)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempPress;
-                        tempPress = byte.Parse(lines[2], NumberStyles.Integer);
-                        if (tempPress > 127 || tempPress < 1)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempTemp;
-                        tempTemp = byte.Parse(lines[3], NumberStyles.Integer);
-                        if (tempTemp > 100)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempSensor;
-                        tempSensor = byte.Parse(lines[4], NumberStyles.Integer);
-                        if (tempSensor > 8 || tempSensor < 1)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempFuelType;
-                        tempFuelType = byte.Parse(lines[5], NumberStyles.Integer);
-                        if (tempFuelType > 1)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempPower;
-                        tempPower = byte.Parse(lines[6], NumberStyles.Integer);
-                        if (tempPower >= comboBoxPower.Items.Count)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempCyl;
-                        tempCyl = byte.Parse(lines[7], NumberStyles.Integer);
-                        if (tempCyl >= comboBoxCyl.Items.Count)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte tempMode;
-                        tempMode = byte.Parse(lines[8], NumberStyles.Integer);
-                        if (tempMode > 2)
-                        {
-                            Show_Error_File();
-                            return;
-                        }
-
-                        byte[] tempcoefWork = new byte[16];
-                        for (int i = 0; i < 16; i++)
-                        {
-                            tempcoefWork[i] = byte.Parse(lines[i + 9], NumberStyles.Integer);
-                            if (tempcoefWork[i] > 191)
-                            {
-                                Show_Error_File();
-                                return;
-                            }
-                        }
-
-                        // The map loads only when the file is longer than 32 lines; otherwise the
-                        // current table is kept.
-                        if (lines.Length > 32)
-                        {
-                            byte[,] tempmapTable = new byte[16, 12];
-                            for (int i16 = 0; i16 < 16; i16++)
-                            {
-                                string str16 = lines[i16 + 32];
-                                for (int i2 = 0; i2 < 24; i2 += 2)
-                                {
-                                    byte tempBuf;
-                                    try
-                                    {
-                                        tempBuf = byte.Parse(str16.Substring(i2, 2), NumberStyles.HexNumber);
-                                    }
-                                    catch
-                                    {
-                                        tempBuf = 0;
-                                    }
-                                    tempmapTable[i16, i2 / 2] = tempBuf;
-                                }
-                            }
-
-                            for (int i16 = 0; i16 < 16; i16++)
-                            {
-                                for (int i = 0; i < 12; i++)
-                                {
-                                    MAPTable[i16, i] = tempmapTable[i16, i];
-                                }
-                            }
-                            FillMyGrid();
-                        }
-
-                        Dcold = tempDcold;
-                        Dwarm = tempDwarm;
-                        DispDcoldDwarm();
-                        Timer_DcoldDwarm = 0;
-
-                        SwitchoverPress = tempPress;
-                        DispPressPr();
-                        Timer_PressPr = 0;
-
-                        SwitchoverTemp = tempTemp;
-                        trackBarTempSwitch.Value = SwitchoverTemp;
-                        labelTempPr.Text = Convert.ToString(SwitchoverTemp) + "°C";
-                        FL_DontSend_Temp = true;
-
-                        Curr_Sensor = tempSensor;
-                        comboBoxTempS.SelectedItem = TempSensorArr[Curr_Sensor - 1];
-                        FL_DontSend_Temp = false;
-
-                        FL_DontSend_Fuel = true;
-                        comboBoxFuelType.SelectedIndex = tempFuelType;
-                        FL_DontSend_Fuel = false;
-
-                        comboBoxPower.SelectedIndex = tempPower;
-                        comboBoxCyl.SelectedIndex = tempCyl;
-                        DrivingMode = tempMode;
-                        FL_MustCalcKoef = true;
-                        FL_MustSendKoef = false;
-
-                        for (int i = 0; i < 16; i++)
-                        {
-                            akoefWork[i] = tempcoefWork[i];
-                            numericUpDownArr[i].Value = (decimal)HextoOne(akoefWork[i]);
-                        }
-                        FL_DontSend_MAP = true;
-                        checkedListBox3.SetItemCheckState(0, CheckState.Unchecked);
-                        checkedListBox3.SetItemCheckState(1, CheckState.Unchecked);
-                        checkedListBox3.SetItemCheckState(2, CheckState.Unchecked);
-                        checkedListBox4.SetItemCheckState(0, CheckState.Unchecked);
-                        checkedListBox4.SetItemCheckState(1, CheckState.Unchecked);
-                        checkedListBox4.SetItemCheckState(2, CheckState.Unchecked);
-                        checkedListBox4.SetItemCheckState(DrivingMode, CheckState.Checked);
-                        checkedListBox3.SetItemCheckState(DrivingMode, CheckState.Checked);
-                        FL_DontSend_MAP = false;
-
-                        FL_MustCalcKoef = true;
-                        FL_MustSendKoef = true;
-
-                        textBoxAutomobile.Text = lines[25];
-                        textBoxModel.Text = lines[26];
-                        textBoxEngineType.Text = lines[27];
-                        comboBoxYear.Text = lines[28];
-                        comboBoxNozzles.Text = lines[29];
-                        comboBoxReducer.Text = lines[30];
-                        comboBoxRail.Text = lines[31];
-
-                        buttonLoadECU.Visible = true;
+                        Show_Error_File();
+                        return;
                     }
+
+                    byte tempDwarm;
+                    tempDwarm = byte.Parse(lines[1], NumberStyles.Integer);
+                    if (tempDwarm > 100)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempPress;
+                    tempPress = byte.Parse(lines[2], NumberStyles.Integer);
+                    if (tempPress > 127 || tempPress < 1)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempTemp;
+                    tempTemp = byte.Parse(lines[3], NumberStyles.Integer);
+                    if (tempTemp > 100)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempSensor;
+                    tempSensor = byte.Parse(lines[4], NumberStyles.Integer);
+                    if (tempSensor > 8 || tempSensor < 1)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempFuelType;
+                    tempFuelType = byte.Parse(lines[5], NumberStyles.Integer);
+                    if (tempFuelType > 1)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempPower;
+                    tempPower = byte.Parse(lines[6], NumberStyles.Integer);
+                    if (tempPower >= comboBoxPower.Items.Count)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempCyl;
+                    tempCyl = byte.Parse(lines[7], NumberStyles.Integer);
+                    if (tempCyl >= comboBoxCyl.Items.Count)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte tempMode;
+                    tempMode = byte.Parse(lines[8], NumberStyles.Integer);
+                    if (tempMode > 2)
+                    {
+                        Show_Error_File();
+                        return;
+                    }
+
+                    byte[] tempcoefWork = new byte[16];
+                    for (int i = 0; i < 16; i++)
+                    {
+                        tempcoefWork[i] = byte.Parse(lines[i + 9], NumberStyles.Integer);
+                        if (tempcoefWork[i] > 191)
+                        {
+                            Show_Error_File();
+                            return;
+                        }
+                    }
+
+                    // The map loads only when the file is longer than 32 lines; otherwise the
+                    // current table is kept.
+                    if (lines.Length > 32)
+                    {
+                        byte[,] tempmapTable = new byte[16, 12];
+                        for (int i16 = 0; i16 < 16; i16++)
+                        {
+                            string str16 = lines[i16 + 32];
+                            for (int i2 = 0; i2 < 24; i2 += 2)
+                            {
+                                byte tempBuf;
+                                try
+                                {
+                                    tempBuf = byte.Parse(str16.Substring(i2, 2), NumberStyles.HexNumber);
+                                }
+                                catch
+                                {
+                                    tempBuf = 0;
+                                }
+                                tempmapTable[i16, i2 / 2] = tempBuf;
+                            }
+                        }
+
+                        for (int i16 = 0; i16 < 16; i16++)
+                        {
+                            for (int i = 0; i < 12; i++)
+                            {
+                                MAPTable[i16, i] = tempmapTable[i16, i];
+                            }
+                        }
+                        FillMyGrid();
+                    }
+
+                    Dcold = tempDcold;
+                    Dwarm = tempDwarm;
+                    DispDcoldDwarm();
+                    Timer_DcoldDwarm = 0;
+
+                    SwitchoverPress = tempPress;
+                    DispPressPr();
+                    Timer_PressPr = 0;
+
+                    SwitchoverTemp = tempTemp;
+                    trackBarTempSwitch.Value = SwitchoverTemp;
+                    labelTempPr.Text = Convert.ToString(SwitchoverTemp) + "°C";
+                    FL_DontSend_Temp = true;
+
+                    Curr_Sensor = tempSensor;
+                    comboBoxTempS.SelectedItem = TempSensorArr[Curr_Sensor - 1];
+                    FL_DontSend_Temp = false;
+
+                    FL_DontSend_Fuel = true;
+                    comboBoxFuelType.SelectedIndex = tempFuelType;
+                    FL_DontSend_Fuel = false;
+
+                    comboBoxPower.SelectedIndex = tempPower;
+                    comboBoxCyl.SelectedIndex = tempCyl;
+                    DrivingMode = tempMode;
+                    FL_MustCalcKoef = true;
+                    FL_MustSendKoef = false;
+
+                    for (int i = 0; i < 16; i++)
+                    {
+                        akoefWork[i] = tempcoefWork[i];
+                        numericUpDownArr[i].Value = (decimal)HextoOne(akoefWork[i]);
+                    }
+                    FL_DontSend_MAP = true;
+                    checkedListBox3.SetItemCheckState(0, CheckState.Unchecked);
+                    checkedListBox3.SetItemCheckState(1, CheckState.Unchecked);
+                    checkedListBox3.SetItemCheckState(2, CheckState.Unchecked);
+                    checkedListBox4.SetItemCheckState(0, CheckState.Unchecked);
+                    checkedListBox4.SetItemCheckState(1, CheckState.Unchecked);
+                    checkedListBox4.SetItemCheckState(2, CheckState.Unchecked);
+                    checkedListBox4.SetItemCheckState(DrivingMode, CheckState.Checked);
+                    checkedListBox3.SetItemCheckState(DrivingMode, CheckState.Checked);
+                    FL_DontSend_MAP = false;
+
+                    FL_MustCalcKoef = true;
+                    FL_MustSendKoef = true;
+
+                    textBoxAutomobile.Text = lines[25];
+                    textBoxModel.Text = lines[26];
+                    textBoxEngineType.Text = lines[27];
+                    comboBoxYear.Text = lines[28];
+                    comboBoxNozzles.Text = lines[29];
+                    comboBoxReducer.Text = lines[30];
+                    comboBoxRail.Text = lines[31];
+
+                    buttonLoadECU.Visible = true;
                 }
                 catch
                 {
