@@ -3835,10 +3835,9 @@ namespace Valsara {
         private byte[] RecBufData = new byte[256];
         private byte WritePtr;
         private byte ReadPtr;
-        private int aa;
         private bool FL_FSYN;
-        private int rrr;
-        private int rrr2;
+        private int RxStep;
+        private int RxDataPtr;
         private byte CRCR;
         private bool DataRdy;
         private byte Rx_Cmd;

@@ -14,10 +14,10 @@ namespace Valsara
     {
          /// <summary>
          /// Called repeatedly to drain the serial port. Bytes are staged in RecBufWork, and a state
-         /// machine in rrr frames them into packets. Each complete packet that passes its checksum
-         /// is dispatched on Rx_Cmd to update the form and queue replies. Framing state (rrr, rrr2,
-         /// CRCR, FL_FSYN, MSGLenght) lives in fields, so a packet split across calls resumes where
-         /// it stopped.
+         /// machine in RxStep frames them into packets. Each complete packet that passes its
+         /// checksum is dispatched on Rx_Cmd to update the form and queue replies. Framing state
+         /// (RxStep, RxDataPtr, CRCR, FL_FSYN, MSGLenght) lives in fields, so a packet split across
+         /// calls resumes where it stopped.
          /// </summary>
          public void RX_ISR()
         {
@@ -67,9 +67,8 @@ namespace Valsara
                     WritePtr++; 	// Increase the index in one
                 }
 
-                // Consumes every staged byte until the read index catches the write index. The aa
-                // increment has no effect on framing.
-                for (; ReadPtr != WritePtr; aa++)
+                // Consumes every staged byte until the read index catches the write index.
+                while (ReadPtr != WritePtr)
                 {
                     x = RecBufWork[ReadPtr];
                     ReadPtr++;
@@ -96,7 +95,7 @@ namespace Valsara
                         // byte is then taken as the command.
                         if (FL_FSYN)
                         {
-                            rrr = 1;
+                            RxStep = 1;
                             CRCR = 0;
                             DataRdy = false;
                         }
@@ -104,13 +103,13 @@ namespace Valsara
                     }
                     // Framing steps: 1 command, 2 length, 3 data, 4 checksum. Any other value
                     // ignores bytes until the next sync.
-                    switch (rrr)
+                    switch (RxStep)
                     {
                         case 1:
                             // 2. Getting the command
                             Rx_Cmd = x;
                             // The command byte counts toward the checksum.
-                            rrr++;
+                            RxStep++;
                             CRCR += x;
                             continue;
                         case 2:
@@ -120,28 +119,28 @@ namespace Valsara
                             // original length so handlers can test which optional fields the
                             // packet carries.
                             MSGLenght2 = x;
-                            rrr++;
+                            RxStep++;
                             // A zero length skips the data step and goes straight to the checksum.
-                            if (MSGLenght == 0) rrr++;
+                            if (MSGLenght == 0) RxStep++;
                             CRCR += x;
-                            // rrr2 is the write index into RecBufData for this packet's data.
-                            rrr2 = 0;
+                            // RxDataPtr is the write index into RecBufData for this packet's data.
+                            RxDataPtr = 0;
                             continue;
                         case 3:
                             // 4. Getting the data
-                            RecBufData[rrr2] = x;
+                            RecBufData[RxDataPtr] = x;
                             CRCR += x;
-                            rrr2++;
+                            RxDataPtr++;
                             MSGLenght--;
                             // After the last data byte the next byte is taken as the checksum.
-                            if (MSGLenght == 0) rrr++;
+                            if (MSGLenght == 0) RxStep++;
                             continue;
                         case 4:
                             // 5. Get CRC and Check
                             CRCR = (byte) ~CRCR;
                             if (CRCR == x) DataRdy = true;
                             else DataRdy = false; //05.10.05   		
-                            // A bad checksum drops the packet silently. rrr stays at 4, so
+                            // A bad checksum drops the packet silently. RxStep stays at 4, so
                             // following bytes are compared again until a new sync resets the
                             // state.
                             if (!DataRdy) continue;
