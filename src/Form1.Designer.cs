@@ -3847,7 +3847,7 @@ namespace Valsara {
 
         private int Cnt_Comm;
         private int Timer1_Sec;
-        private int br1;
+        private int BlinkCounter;
         private int TimeOutLoad;
         private int ReadTable_TimeOut;
         private bool FL_Connected;

@@ -331,14 +331,14 @@ namespace Valsara
                                     else
                                     {
                                         // Bit 1 clear with bit 0 set still shows petrol. In that
-                                        // case the LPG icon follows bit 2 of br1, which gives a
-                                        // blink.
+                                        // case the LPG icon follows bit 2 of BlinkCounter, which
+                                        // gives a blink.
                                         if ((RecBufData[6] & 2) == 0)
                                         {
                                             labelCurrFuel.Text = Languages[SelLang, 11];
                                             labelCurrFuel.ForeColor = Color.Red;
                                             pictureBoxBENZIN.Visible = true;
-                                            if ((br1 & 4) == 0) pictureBoxLPG.Visible = false;
+                                            if ((BlinkCounter & 4) == 0) pictureBoxLPG.Visible = false;
                                             else pictureBoxLPG.Visible = true;
                                         }
                                         else
@@ -564,7 +564,7 @@ namespace Valsara
                                     if (MSGLenght2 >= 19)
                                     {
                                         // The low three bits give the level step 0–5. Step 1
-                                        // blinks the first lamp using bit 2 of br1.
+                                        // blinks the first lamp using bit 2 of BlinkCounter.
                                         cc = RecBufData[18] & 0x07;
                                         switch (cc)
                                         {
@@ -575,7 +575,7 @@ namespace Valsara
                                                 pictureBoxFourFour.Image = Properties.Resources.Yellow_Off;
                                                 break;
                                             case 1:
-                                                if ((br1 & 4) == 0) pictureBoxOneFour.Image = Properties.Resources.Yellow_Off;
+                                                if ((BlinkCounter & 4) == 0) pictureBoxOneFour.Image = Properties.Resources.Yellow_Off;
                                                 else pictureBoxOneFour.Image = Properties.Resources.Yellow_On;
                                                 pictureBoxTwoFour.Image = Properties.Resources.Yellow_Off;
                                                 pictureBoxThreeFour.Image = Properties.Resources.Yellow_Off;
@@ -624,7 +624,7 @@ namespace Valsara
                                                 pictureBoxBENZINLevel.Image = Properties.Resources.Red_On;
                                                 break;
                                             case 3:
-                                                if ((br1 & 4) == 0) pictureBoxGASLevel.Image = Properties.Resources.Green_Off;
+                                                if ((BlinkCounter & 4) == 0) pictureBoxGASLevel.Image = Properties.Resources.Green_Off;
                                                 else pictureBoxGASLevel.Image = Properties.Resources.Green_On;
                                                 pictureBoxBENZINLevel.Image = Properties.Resources.Red_On;
                                                 break;
@@ -1968,7 +1968,7 @@ namespace Valsara
         private void timer1_Tick(object sender, EventArgs e)
         {
             Timer1_Sec++;
-            br1++;
+            BlinkCounter++;
             Cnt_Comm++;
             Timer_Boot++;
             if (Alg_Delay > 0) Alg_Delay--;
