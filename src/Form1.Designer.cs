@@ -3974,7 +3974,7 @@ namespace Valsara {
         private ushort ReplayAddressV;
         private byte Code1;
         private byte Code2;
-        private byte TempByte2;
+        private byte RunningKey;
         private int Timer_Boot;
         private int CounterBoot;
         private int CounterBootV;

@@ -28,7 +28,7 @@ namespace Valsara
             int i, j, k, m, cc, index;
             byte MyByte;
             uint MyDword;
-            byte Crafti, CraftiV;
+            byte FileKey, FileKeyStep;
             uint CRC1, CRC2;
             double PB1_f, PB2_f, PB3_f;
             // With the port closed, nothing is read and neither the keep-alive nor the reconnect
@@ -1431,7 +1431,7 @@ namespace Valsara
                                     // before the next 64-byte block is sent. Any other address
                                     // leaves the pointer unchanged, so the block is resent by the
                                     // timer path.
-                                    TempByte2 = Code2;
+                                    RunningKey = Code2;
                                     ReplayAddress = (ushort) (DecodingByte(RecBufData[0])*256);
                                     ReplayAddress += DecodingByte(RecBufData[1]);
                                     // Once the last block is confirmed, the read-back verify pass
@@ -1462,7 +1462,7 @@ namespace Valsara
                                     break;
                                 case 0xF1: // Boot
                                     CounterBootV = 0;
-                                    TempByte2 = Code2;
+                                    RunningKey = Code2;
                                     ReplayAddressV = (ushort) (DecodingByte(RecBufData[0])*256);
                                     ReplayAddressV += DecodingByte(RecBufData[1]);
                                     // Verify data arrives byte-swapped in pairs. Even and odd
@@ -1521,8 +1521,8 @@ namespace Valsara
                                         FL_StartBoot = false;
                                         break;
                                     }
-                                    Crafti = RecBufData[0];
-                                    CraftiV = RecBufData[0];
+                                    FileKey = RecBufData[0];
+                                    FileKeyStep = RecBufData[0];
                                     CRC1 = 0;
                                     CRC2 = 0;
                                     for (cc = 0; cc < LenghtArr_Temp - 16; cc++)
@@ -1531,8 +1531,8 @@ namespace Valsara
                                         // byte 0 of the reply. The key grows by the seed after
                                         // each byte. Each byte is XORed with 0xAA, then reduced by
                                         // the key.
-                                        brarr[cc] = (byte) ((brarr_Temp[cc] ^ 0xAA) - Crafti);
-                                        Crafti += CraftiV;
+                                        brarr[cc] = (byte) ((brarr_Temp[cc] ^ 0xAA) - FileKey);
+                                        FileKey += FileKeyStep;
                                         CRC1 += brarr[cc];
                                     }
                                     // The complement of the byte sum, minus 5, must equal the
@@ -1575,10 +1575,10 @@ namespace Valsara
                                     EndPtr += 2;
                                     // A session key pair is derived from Timer_Boot and sent with
                                     // Cmd72. Replies are later decoded with Code2 through
-                                    // TempByte2.
+                                    // RunningKey.
                                     Code1 = (byte) Timer_Boot;
                                     Code2 = (byte) ((Timer_Boot/256) + 5);
-                                    TempByte2 = Code2;
+                                    RunningKey = Code2;
                                     Cmd72[2] = Code1;
                                     Cmd72[3] = Code2;
                                     TX_ISR(Cmd72);
@@ -2790,7 +2790,7 @@ namespace Valsara
         {
             var cmd = new byte[68];
             int address = CurPtr + 0x0800;
-            TempByte2 = Code2;
+            RunningKey = Code2;
             cmd[0] = 0x70;
             cmd[1] = 66;
             cmd[2] = DecodingByte((byte) (address >> 8));
@@ -2802,15 +2802,15 @@ namespace Valsara
         private void ReadBlockEEPROM()
         {
             int address = CurPtrV + 0x0800;
-            TempByte2 = Code2;
+            RunningKey = Code2;
             TX_ISR(new byte[] {0x71, 2, DecodingByte((byte) (address >> 8)), DecodingByte((byte) address)});
         }
 
         // XOR with the running key, which then grows by Code1: the same step codes and decodes.
         private byte DecodingByte(byte b)
         {
-            byte result = (byte) (b ^ TempByte2);
-            TempByte2 += Code1;
+            byte result = (byte) (b ^ RunningKey);
+            RunningKey += Code1;
             return result;
         }
 
