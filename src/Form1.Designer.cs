@@ -3955,8 +3955,8 @@ namespace Valsara {
         private int BrMinPetrolTime;
         private float MinPetrolTime;
         private float MaxPetrolTime;
-        private int Var10;
-        private int Var25;
+        private int Retries10;
+        private int Retries25;
         private bool FL_MustLPG;
         private float LowRange;
         private float HighRange;

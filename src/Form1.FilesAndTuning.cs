@@ -747,8 +747,8 @@ namespace Valsara
                     // These are the retry budgets for the two clamps in step 5: each extreme is
                     // first replaced by a moderate value twice, and only after that pinned to the
                     // bound.
-                    Var25 = 2;
-                    Var10 = 2;
+                    Retries25 = 2;
+                    Retries10 = 2;
                     return;
                 case 5:
                     // The switch to gas happens only on the tick where the timeout reaches 20,
@@ -780,30 +780,30 @@ namespace Valsara
                             decimal tempFloat = (decimal)InjBenzin / BenzinT_Old;
                             tempFloat *= (decimal)HextoOne(akoefWork[Benzin_CK]);
 
-                            // A ratio above 2.5 becomes 1.4 while Var25 lasts, then 2.5. A ratio
-                            // below 1.0 becomes 1.1 while Var10 lasts, then 1.0.
+                            // A ratio above 2.5 becomes 1.4 while Retries25 lasts, then 2.5. A
+                            // ratio below 1.0 becomes 1.1 while Retries10 lasts, then 1.0.
                             if (tempFloat > 2.5M)
                             {
-                                if (Var25 == 0)
+                                if (Retries25 == 0)
                                 {
                                     tempFloat = 2.5M;
                                 }
                                 else
                                 {
-                                    Var25--;
+                                    Retries25--;
                                     tempFloat = 1.4M;
                                 }
                             }
 
                             if (tempFloat < 1.0M)
                             {
-                                if (Var10 == 0)
+                                if (Retries10 == 0)
                                 {
                                     tempFloat = 1.0M;
                                 }
                                 else
                                 {
-                                    Var10--;
+                                    Retries10--;
                                     tempFloat = 1.1M;
                                 }
                             }

@@ -199,8 +199,8 @@ namespace Valsara.Tests
         {
             var factors = h.Get<byte[]>("akoefWork");
             h.Set("FL_Fuel", true);
-            h.Set("Var25", 1);
-            h.Set("Var10", 1);
+            h.Set("Retries25", 1);
+            h.Set("Retries10", 1);
             foreach (var expected in new byte[] {80, 190})
             {
                 factors[8] = 100;
