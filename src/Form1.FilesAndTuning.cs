@@ -128,31 +128,31 @@ namespace Valsara
                     if (lines.Length > 38)
                     {
                         byte[,] tempmapTable = new byte[16, 12];
-                        for (int i16 = 0; i16 < 16; i16++)
+                        for (int row = 0; row < 16; row++)
                         {
-                            string str16 = lines[i16 + 38];
+                            string rowText = lines[row + 38];
                             // Each row holds 12 two-digit hex bytes. A bad or short pair
                             // becomes 0 instead of rejecting the file.
-                            for (int i2 = 0; i2 < 24; i2 += 2)
+                            for (int pos = 0; pos < 24; pos += 2)
                             {
                                 byte tempBuf;
                                 try
                                 {
-                                    tempBuf = byte.Parse(str16.Substring(i2, 2), NumberStyles.HexNumber);
+                                    tempBuf = byte.Parse(rowText.Substring(pos, 2), NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     tempBuf = 0;
                                 }
-                                tempmapTable[i16, i2 / 2] = tempBuf;
+                                tempmapTable[row, pos / 2] = tempBuf;
                             }
                         }
 
-                        for (int i16 = 0; i16 < 16; i16++)
+                        for (int row = 0; row < 16; row++)
                         {
                             for (int i = 0; i < 12; i++)
                             {
-                                MAPTable[i16, i] = tempmapTable[i16, i];
+                                MAPTable[row, i] = tempmapTable[row, i];
                             }
                         }
                         FillMyGrid();
@@ -352,29 +352,29 @@ namespace Valsara
                     if (lines.Length > 32)
                     {
                         byte[,] tempmapTable = new byte[16, 12];
-                        for (int i16 = 0; i16 < 16; i16++)
+                        for (int row = 0; row < 16; row++)
                         {
-                            string str16 = lines[i16 + 32];
-                            for (int i2 = 0; i2 < 24; i2 += 2)
+                            string rowText = lines[row + 32];
+                            for (int pos = 0; pos < 24; pos += 2)
                             {
                                 byte tempBuf;
                                 try
                                 {
-                                    tempBuf = byte.Parse(str16.Substring(i2, 2), NumberStyles.HexNumber);
+                                    tempBuf = byte.Parse(rowText.Substring(pos, 2), NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     tempBuf = 0;
                                 }
-                                tempmapTable[i16, i2 / 2] = tempBuf;
+                                tempmapTable[row, pos / 2] = tempBuf;
                             }
                         }
 
-                        for (int i16 = 0; i16 < 16; i16++)
+                        for (int row = 0; row < 16; row++)
                         {
                             for (int i = 0; i < 12; i++)
                             {
-                                MAPTable[i16, i] = tempmapTable[i16, i];
+                                MAPTable[row, i] = tempmapTable[row, i];
                             }
                         }
                         FillMyGrid();
@@ -538,14 +538,14 @@ namespace Valsara
                 { 1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f },
                 { 1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f } 
             };
-            for (int i16 = 0; i16 < 16; i16++)
+            for (int row = 0; row < 16; row++)
             {
-                tempakoef = HextoOne(akoefWork[i16]);
+                tempakoef = HextoOne(akoefWork[row]);
                 for (int i = 0; i < 12; i++)
                 {
                     // Each map cell is the cell's working factor times a fixed shape multiplier
                     // between 1.00 and 1.03 for that column.
-                    MAPTable[i16, i] = OnetoHex((decimal)(tempakoef * tempKoefBuf[i16, i]));
+                    MAPTable[row, i] = OnetoHex((decimal)(tempakoef * tempKoefBuf[row, i]));
                 }
             }
 
