@@ -777,38 +777,38 @@ namespace Valsara
                         // zero reference skips this so there is no division by zero.
                         if (BenzinT_Old != 0)
                         {
-                            decimal tempFloat = (decimal)InjBenzin / BenzinT_Old;
-                            tempFloat *= (decimal)HextoOne(akoefWork[Benzin_CK]);
+                            decimal tempFactor = (decimal)InjBenzin / BenzinT_Old;
+                            tempFactor *= (decimal)HextoOne(akoefWork[Benzin_CK]);
 
                             // A ratio above 2.5 becomes 1.4 while Retries25 lasts, then 2.5. A
                             // ratio below 1.0 becomes 1.1 while Retries10 lasts, then 1.0.
-                            if (tempFloat > 2.5M)
+                            if (tempFactor > 2.5M)
                             {
                                 if (Retries25 == 0)
                                 {
-                                    tempFloat = 2.5M;
+                                    tempFactor = 2.5M;
                                 }
                                 else
                                 {
                                     Retries25--;
-                                    tempFloat = 1.4M;
+                                    tempFactor = 1.4M;
                                 }
                             }
 
-                            if (tempFloat < 1.0M)
+                            if (tempFactor < 1.0M)
                             {
                                 if (Retries10 == 0)
                                 {
-                                    tempFloat = 1.0M;
+                                    tempFactor = 1.0M;
                                 }
                                 else
                                 {
                                     Retries10--;
-                                    tempFloat = 1.1M;
+                                    tempFactor = 1.1M;
                                 }
                             }
 
-                            akoefWork[Benzin_CK] = OnetoHex(tempFloat);
+                            akoefWork[Benzin_CK] = OnetoHex(tempFactor);
                         }
                         // The neighbouring cells are copied from this one so the curve stays
                         // continuous around the tuned point.
