@@ -17,7 +17,7 @@ TABLES = {1: ((245, -20), (220, 0), (180, 20), (130, 40), (85, 60), (50, 80), (2
 CYLS = (3, 4, 5, 6, 8)
 ORDER = {3: (1, 2, 3), 4: (1, 3, 4, 2), 5: (1, 2, 4, 5, 3), 6: (1, 5, 3, 6, 2, 4), 8: (1, 5, 4, 8, 6, 3, 7, 2)}
 # The engine's true gas factor per petrol-time cell: a medium engine's curve.
-TRUE = [1.25 + 0.01 * d for d in (10, 8, 7, 6, 5, 4, 3, 2, 1, 1, 0, 0, 0, 0, -1, -1)]
+TRUE_FACTORS = [1.25 + 0.01 * d for d in (10, 8, 7, 6, 5, 4, 3, 2, 1, 1, 0, 0, 0, 0, -1, -1)]
 BYTES = {0x17: (0x8C, 'pph', 0xFF), 0x1B: (0x90, 'map1', 0), 0x1C: (0x91, 'fg', 0), 0x1E: (0x93, 'together', 0),
          0x20: (0x95, 'sec_pph', 0xFF), 0x21: (0x96, 'ms_pph', 0xFF), 0x25: (0x9A, 'time_cyl', 0),
          0x26: (0x9B, 'start_pulse', 0), 0x27: (0x9C, 'vcal', 0), 0x28: (0x9D, 'overlap', 0xFF),
@@ -134,7 +134,7 @@ class ECU:
     def status(self):
         e, ee, n = self.engine(), self.mem['eeprom'], self.cyl()
         run, gas, t = self.engine_on, self.fuel == 2, e['t']
-        ratio = TRUE[e['cell']] / self.factor(e['cell']) if gas else 1.0
+        ratio = TRUE_FACTORS[e['cell']] / self.factor(e['cell']) if gas else 1.0
         p = min(round(e['p'] * ratio), 0xFFFF)
         g = min(round(p * self.factor(e['cell'])), 0xFFFF) if gas else 0
         period = round(2343750 / e['rpm']) if run else 0
@@ -154,7 +154,7 @@ class ECU:
 
     def obd_values(self):
         e, mask, out = self.engine(), self.obd_mask, []
-        trim = (TRUE[e['cell']] / self.factor(e['cell']) - 1) * 100 if self.fuel == 2 else 0
+        trim = (TRUE_FACTORS[e['cell']] / self.factor(e['cell']) - 1) * 100 if self.fuel == 2 else 0
         trim = min(max(trim + 2 * math.sin(e['t'] * 0.7), -25), 25) if self.engine_on else 0
         mapb = 0.3 + 0.65 * e['load'] if self.engine_on else 1.0
         lam = 0.5 + 0.4 * math.sin(2 * math.pi * e['t'] / 1.3) if self.engine_on else 0.45
